@@ -9,6 +9,8 @@ namespace ZaltaLia
     public class Bcm
     {
         public const int ParallelBmsesCount = 0;
+        public const uint BCM1_ID = 450;
+        public const uint BCM2_ID = 258;
 
         public delegate void CommandCompletedDelegate(byte responseCode);
         public CommandCompletedDelegate CommandCompleted;

@@ -2,6 +2,9 @@ namespace ZaltaLia
 {
     public class Ccs
     {
+        public const uint CCS1_ID = 452;
+        public const uint CCS2_ID = 260;
+
         public delegate void CommandCompletedDelegate(byte responseCode);
         public CommandCompletedDelegate CommandCompleted;
 

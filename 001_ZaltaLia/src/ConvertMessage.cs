@@ -1,4 +1,4 @@
-using InnoMakerUsb2CanLib.UsbCan;
+using static InnoMakerUsb2CanLib.UsbCan;
 using Peak.Can.Basic;
 using System;
 
@@ -16,7 +16,7 @@ namespace ZaltaLia
             {
                 ID = message.ID,
                 DLC = message.LEN,
-                MSGTYPE = (byte)message.MSGTYPE,
+                MSGTYPE = message.MSGTYPE,
                 DATA = message.DATA,
                 timestamp = DateTime.Now
             };

@@ -79,6 +79,7 @@ namespace ZaltaLia
     {
         Unknown = -1,
         Disabled,
+        CmSleep,
         Sleeping = 2,
         SleepOnTimeout,
         SleepWakeUpOnTimeout,
@@ -163,7 +164,8 @@ namespace ZaltaLia
         Off,
         Crown,
         Disabled,
-        Enabled
+        Enabled,
+        Add
     }
 
     public enum ContactorOpCheckPolarity
@@ -245,5 +247,12 @@ namespace ZaltaLia
         Gateway3,
         Check100SOCVoltage,
         ChargeComplete,
+        Discharge,
+        Neutral,
+    }
+
+    public enum CommandType : byte
+    {
+        getTemperatureCompl = 58, // temperature_param_histogram
     }
 }

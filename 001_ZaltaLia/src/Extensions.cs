@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace ZaltaLia
 {
@@ -7,6 +9,37 @@ namespace ZaltaLia
         public static int ToBinary(this bool value)
         {
             return value ? 1 : 0;
+        }
+
+        public static int ToBinary(this ContactorState value)
+        {
+            return value == ContactorState.Closed ? 1 : 0;
+        }
+
+        /// <summary>
+        /// How many of the flags are set.
+        /// </summary>
+        public static int ToBinarySum(IEnumerable<bool> values)
+        {
+            return values.Sum(v => v.ToBinary());
+        }
+
+        public static string ToDisplayString(this SleepMode value)
+        {
+            return value.ToString();
+        }
+
+        /// <summary>
+        /// The inverse of ToFirmwareString: "2.0.5" gives 2000005, "3.2.0.6" gives 0x03020006.
+        /// </summary>
+        public static uint ToFirmwareInt(this string value)
+        {
+            uint[] parts = value.Split('.').Select(p => Convert.ToUInt32(p)).ToArray();
+            if (parts.Length == 4)
+            {
+                return (parts[0] << 24) + (parts[1] << 16) + (parts[2] << 8) + parts[3];
+            }
+            return parts.Aggregate(0u, (total, p) => total * 1000 + p);
         }
 
         /// <summary>

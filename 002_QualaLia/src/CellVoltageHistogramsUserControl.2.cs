@@ -179,7 +179,7 @@ namespace QualaLia
             {
                 if (zgc.Visible)
                 {
-                    Bitmap b = zgc.GetImage();
+                    Bitmap b = (Bitmap)zgc.GetImage();
 
                     b.Save(Path.Combine(Settings.LogFolder, fileName + "Afe" + zgc.Tag?.ToString() + "VoltageHistogram.png"));
                 }

@@ -30,7 +30,7 @@ namespace QualaLia
                     // With this off, a column absent from the file leaves its property at the
                     // default value. The matching curve gets flat points instead of the load
                     // aborting.
-                    csv.Configuration.WillThrowOnMissingField = false;
+                    csv.Configuration.MissingFieldFound = null;
                     // This consumes the header line, so the first Read below lands on the first
                     // data row.
                     bool headerOk = csv.ReadHeader();

@@ -934,5 +934,10 @@ namespace QualaLia
         }
 
         #endregion Public Members
+
+        private string OnPointValueEvent(ZedGraphControl sender, GraphPane pane, CurveItem curve, int iPt)
+        {
+            return $"{curve.Label.Text} = {curve[iPt].Y:0.00}, Seconds = {curve[iPt].X:0}";
+        }
     }
 }

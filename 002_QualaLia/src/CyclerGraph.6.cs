@@ -17,7 +17,7 @@ namespace QualaLia
         /// column order the writer produces. Inserting, removing or reordering a field shifts every
         /// index after it.
         /// </summary>
-        public sealed class DataMap : CsvClassMap<Data>
+        public sealed class DataMap : ClassMap<Data>
         {
             public DataMap()
             {

@@ -1,4 +1,5 @@
 using System;
+using ZaltaLia;
 using System.IO;
 using System.Linq;
 using System.Collections.Generic;

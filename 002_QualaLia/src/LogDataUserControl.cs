@@ -135,8 +135,8 @@ namespace QualaLia
 				logEventInfo.Properties[text + "Cell2"] = value.Cells[1].ToString("0.00");
 				logEventInfo.Properties[text + "Cell3"] = value.Cells[2].ToString("0.00");
 				logEventInfo.Properties[text + "Cell4"] = value.Cells[3].ToString("0.00");
-				logEventInfo.Properties[text + "CellTemp1"] = value.CellTemperature12;
-				logEventInfo.Properties[text + "CellTemp2"] = value.CellTemperature34;
+				logEventInfo.Properties[text + "CellTemp1"] = value.Temperature;
+				logEventInfo.Properties[text + "CellTemp2"] = value.Temperature;
 				logEventInfo.Properties[text + "BoardTemp"] = value.BoardTemperature;
 				num++;
 			}

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 using Peak.Can.Basic;
@@ -23,6 +25,16 @@ namespace QualaLia
 		/// sequence starts or stops.
 		/// </summary>
 		private int _DataReaderTimerState;
+
+		/// <summary>
+		/// The current controller.
+		/// </summary>
+		public ZaltaLia.Bcm Bcm => Bcms[CurrentBcmId];
+
+		/// <summary>
+		/// The BMS boards of every AFE, by id.
+		/// </summary>
+		public SortedDictionary<uint, ZaltaLia.Bms> Bmses => new SortedDictionary<uint, ZaltaLia.Bms>(Afe.Values.SelectMany(a => a.Bmses).ToDictionary(b => b.Key, b => b.Value));
 
 		public WellanoPack(ZaltaLia.Settings settings) : base(settings)
 		{

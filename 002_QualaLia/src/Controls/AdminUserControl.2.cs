@@ -54,7 +54,7 @@ namespace QualaLia.Controls
                     lblDynamicShuntingState.Text = Bcm.DynamicShuntingState.ToString();
                     lblWattHours.Text = Bcm.WattHours + " W";
 
-                    if (Bcm.ChargeRelayManualMode == State.On)
+                    if (Bcm.ChargeRelayManualMode == State.Enabled)
                     {
                         chbChargeRelayManualMode.Checked = true;
                         chbChargeRelayManualMode.BackColor = Color.Red;
@@ -65,7 +65,7 @@ namespace QualaLia.Controls
                         chbChargeRelayManualMode.BackColor = Color.Transparent;
                     }
 
-                    if (Bcm.MainContactorManualMode == State.On)
+                    if (Bcm.MainContactorManualMode == State.Enabled)
                     {
                         chbMainContactorManualMode.Checked = true;
                         chbMainContactorManualMode.BackColor = Color.Red;

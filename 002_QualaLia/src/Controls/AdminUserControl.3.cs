@@ -1,4 +1,5 @@
 using System;
+using ZaltaLia;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -101,7 +102,7 @@ namespace QualaLia.Controls
                             // View General BMS Info, PackType, BuzzerState
                             lblPackType.Text = bcm.PackType.ToString();
                             lblBuzzerState.Text = bcm.BuzzerState.ToString();
-                            chbBuzzerState.Checked = bcm.BuzzerState == ZaltaLia.State.ON ? true :
+                            chbBuzzerState.Checked = bcm.BuzzerState == ZaltaLia.State.Enabled ? true :
                                                      false;
                             break;
                         }
@@ -116,7 +117,7 @@ namespace QualaLia.Controls
                     case 0x4A:
                         {
                             // View Charging Gateway Timers
-                            chbGatewayState.Checked = bcm.GatewaysState == ZaltaLia.State.ON ? true :
+                            chbGatewayState.Checked = bcm.GatewaysState == ZaltaLia.State.Enabled ? true :
                                                      false;
                             lblGatewayState.Text = bcm.GatewaysState.ToString();
                             lblTimer1.Text = bcm.GatewayTimers[0].ToString() + " s";
@@ -142,7 +143,7 @@ namespace QualaLia.Controls
                             lblChargerDetectVoltage.Text = bcm.ChargerDetectVoltage.ToString() + " V";
                             lblChargerDetectPolarity.Text = bcm.ChargerDetectPolarity.ToString();
                             lblChargerDetection.Text = bcm.ChargerDetectionMode.ToString();
-                            chbChargerDetection.Checked = bcm.ChargerDetectionMode == ZaltaLia.State.ON ? true :
+                            chbChargerDetection.Checked = bcm.ChargerDetectionMode == ZaltaLia.State.Enabled ? true :
                                                           false;
                             break;
                         }
@@ -161,12 +162,12 @@ namespace QualaLia.Controls
                         {
                             // View EWS Mode, Integrity Signal 
                             lblEwsMode.Text = bcm.EwsMode.ToString();
-                            chbIntegritySignal.Checked = bcm.IntegritySignal == ZaltaLia.State.ON ? true :
+                            chbIntegritySignal.Checked = bcm.IntegritySignal == ZaltaLia.State.Enabled ? true :
                                                          false;
                             lblIntegritySignalState.Text = bcm.IntegritySignal.ToString();
-                            chbPilotSignal.Checked = bcm.PilotSignal == ZaltaLia.State.ON ? true :
+                            chbPilotSignal.Checked = bcm.PilotSignal == ZaltaLia.State.Enabled ? true :
                                                      false;
-                            chbUniversalBlueBox.Checked = bcm.UniversalBlueBox == ZaltaLia.State.ON ? true :
+                            chbUniversalBlueBox.Checked = bcm.UniversalBlueBox == ZaltaLia.State.Enabled ? true :
                                                      false;
                             lblUniversalBlueBox.Text = bcm.UniversalBlueBox.ToString();
                             // The debounce is counted in 50 ms ticks, as for the charger debounce:
@@ -193,7 +194,7 @@ namespace QualaLia.Controls
                             // View Low Voltage Cutoff,Mining Bluebox ,Thermistor fail test Setting
                             lblLowInputVoltage.Text = !(bcm.LowInputVoltage > 0.0) ? "Disabled" :
                                                             bcm.LowInputVoltage.ToString() + " V";
-                            chbULSafetyCheck.Checked = bcm.ULSafetyCheckEnabled == ZaltaLia.State.ON ? true :
+                            chbULSafetyCheck.Checked = bcm.ULSafetyCheckEnabled == ZaltaLia.State.Enabled ? true :
                                                        false;
                             lblULSafetyCheck.Text = bcm.ULSafetyCheckEnabled.ToString();
                             lblThermistorFailTest.Text = bcm.ThermistorFailTestEnabled.ToString();
@@ -209,33 +210,33 @@ namespace QualaLia.Controls
                                 // suffix parses, and every label whose name contains "Arrow" must
                                 // end in a digit or int.Parse throws.
                                 var module_nr = int.Parse(arr.Name.Last().ToString()) - 1;
-                                arr.Visible = bcm.BladeConfig[module_nr] == ZaltaLia.State.ON ? true : false;
+                                arr.Visible = bcm.BladeConfig[module_nr] == ZaltaLia.State.Enabled ? true : false;
                             });
                             break;
                         }
                     case 0x79:
                         {
                             // View Node Dropoff, Dry Contact , Charge Contactor
-                            chbNodeDropoff.Checked = bcm.NodeDropoff == ZaltaLia.State.ON ? true :
+                            chbNodeDropoff.Checked = bcm.NodeDropoff == ZaltaLia.State.Enabled ? true :
                                                     false;
                             lblNodeDropoffState.Text = bcm.NodeDropoff.ToString();
-                            chbDryContact.Checked = bcm.DryContact == ZaltaLia.State.ON ? true :
+                            chbDryContact.Checked = bcm.DryContact == ZaltaLia.State.Enabled ? true :
                                                     false;
                             lblDryContact.Text = bcm.DryContact.ToString();
                             // NumericUpDown.Value throws ArgumentOutOfRangeException if the
                             // reported temperature lies outside the control's Minimum/Maximum.
                             nudDryTemp.Value = bcm.DryContactTemperature;
                             lblDryTemp.Text = bcm.DryContactTemperature.ToString() + " F";
-                            chbChargeContactor.Checked = bcm.ChargeContactor == ZaltaLia.State.ON ? true :
+                            chbChargeContactor.Checked = bcm.ChargeContactor == ZaltaLia.State.Enabled ? true :
                                                         false;
                             lblChargeContactor.Text = bcm.ChargeContactor.ToString();
-                            chbPwrBtn.Checked = bcm.PwrBtnLed == ZaltaLia.State.ON ? true :
+                            chbPwrBtn.Checked = bcm.PwrBtnLed == ZaltaLia.State.Enabled ? true :
                                                 false;
                             lblPwrBtn.Text = bcm.PwrBtnLed.ToString();
-                            chbBootupTimer.Checked = bcm.MainBootupTimer == ZaltaLia.State.ON ? true :
+                            chbBootupTimer.Checked = bcm.MainBootupTimer == ZaltaLia.State.Enabled ? true :
                                                      false;
                             lblBootupTimer.Text = bcm.MainBootupTimer.ToString();
-                            chbZeroSOCAdjustOnOff.Checked = bcm.ZeroSOCAdjustOnOff == ZaltaLia.State.ON ? true :
+                            chbZeroSOCAdjustOnOff.Checked = bcm.ZeroSOCAdjustOnOff == ZaltaLia.State.Enabled ? true :
                                                             false;
                             lblZeroSOCAdjustOnOff.Text = bcm.ZeroSOCAdjustOnOff.ToString();
                             break;
@@ -244,7 +245,7 @@ namespace QualaLia.Controls
                         {
                             // View Truck Specs 
                             lblBeepsPerSecond.Text = bcm.BuzzerSoundEvery.ToString() + " s";
-                            chbTruckAcLockout.Checked = bcm.AcDetectionMode == ZaltaLia.State.ON ? true :
+                            chbTruckAcLockout.Checked = bcm.AcDetectionMode == ZaltaLia.State.Enabled ? true :
                                                         false;
                             lblTruckLockout.Text = bcm.AcDetectionMode.ToString();
                             break;
@@ -259,7 +260,7 @@ namespace QualaLia.Controls
                     case 0x82:
                         {
                             // View Parallel Mode , Parallel Voltage
-                            chbParallelMode.Checked = bcm.ParallelMode == ZaltaLia.State.ON ? true :
+                            chbParallelMode.Checked = bcm.ParallelMode == ZaltaLia.State.Enabled ? true :
                                                       false;
                             lblParallelMode.Text = bcm.ParallelMode.ToString();
                             lblParallelVoltage.Text = bcm.ParallelVoltage.ToString() + " V";
@@ -275,23 +276,23 @@ namespace QualaLia.Controls
                         {
                             // View External Can, External SOC Gauge
                             lblExternalCANReset.Text = bcm.ExternalCANResetMode.ToString();
-                            chbExternalCan.Checked = bcm.ExternalCan == ZaltaLia.State.ON ? true :
+                            chbExternalCan.Checked = bcm.ExternalCan == ZaltaLia.State.Enabled ? true :
                                                      false;
                             lblExternalCan.Text = bcm.ExternalCan.ToString();
-                            chbExternalSOCGauge.Checked = bcm.ExternalSOCGaugeEnabled == ZaltaLia.State.ON ? true :
+                            chbExternalSOCGauge.Checked = bcm.ExternalSOCGaugeEnabled == ZaltaLia.State.Enabled ? true :
                                                           false;
                             lblExternalSOCGauge.Text = bcm.ExternalSOCGaugeEnabled.ToString();
-                            chbRawCellVoltSetting.Checked = bcm.RawCellVoltageEnabled == ZaltaLia.State.ON ? true :
+                            chbRawCellVoltSetting.Checked = bcm.RawCellVoltageEnabled == ZaltaLia.State.Enabled ? true :
                                                             false;
                             lblRawCellVoltSetting.Text = bcm.RawCellVoltageEnabled.ToString();
-                            chbACLowTempOverride.Checked = bcm.AcLowTempOverrideEnabled == ZaltaLia.State.ON ? true :
+                            chbACLowTempOverride.Checked = bcm.AcLowTempOverrideEnabled == ZaltaLia.State.Enabled ? true :
                                                            false;
                             lblACLowTempOverride.Text = bcm.AcLowTempOverrideEnabled.ToString();
                             break;
                         }
                     case 0x89:
                         {// View Balancing Override
-                            chbNoACBalanceOverride.Checked = bcm.BalanceVoltageOverride == ZaltaLia.State.ON ? true :
+                            chbNoACBalanceOverride.Checked = bcm.BalanceVoltageOverride == ZaltaLia.State.Enabled ? true :
                                                              false;
                             lblBalanceOverride.Text = bcm.BalanceVoltageOverride.ToString();
                             break;
@@ -299,12 +300,12 @@ namespace QualaLia.Controls
                     case 0x8B:
                         {
                             // View Reporting Mode
-                            chbReporting.Checked = bcm.Reporting == ZaltaLia.State.ON ? true :
+                            chbReporting.Checked = bcm.Reporting == ZaltaLia.State.Enabled ? true :
                                                    false;
                             lblReporting.Text = bcm.Reporting.ToString();
                             lblTruckReporting.Text = bcm.TruckReporting.ToString();
 
-                            chbCANGateway.Checked = bcm.CanGatewayEnabled == ZaltaLia.State.ON ? true :
+                            chbCANGateway.Checked = bcm.CanGatewayEnabled == ZaltaLia.State.Enabled ? true :
                                                        false;
                             lblCANGateway.Text = bcm.CanGatewayEnabled.ToString();
                             // Shown as two hex digits, e.g. 26 appears as "0x1A".

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using QualaLia.Classes;
 using ZaltaLia;
 
 namespace QualaLia.Controls

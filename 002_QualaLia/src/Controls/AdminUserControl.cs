@@ -1,9 +1,7 @@
 using System.Windows.Forms;
-using QualaLia.Messages;
 using System.Timers;
 using System.Threading;
 using System.Security.Cryptography;
-using FluxConnectModule.Bms;
 
 namespace QualaLia.Controls
 {

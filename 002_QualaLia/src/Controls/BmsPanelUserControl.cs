@@ -53,8 +53,6 @@ namespace QualaLia.Controls
             // [0] index throw.
             for (int i = 0; i < 4; i++)
             {
-                if (bms.ShuntValues[i] <= 2) bms.ShuntValues[i] = 3.59;
-
                 // Set cell voltages
                 Label label = (Label)Controls.Find($"lblV{i + 1}", true)[0];
                 label.Text = bms.Cells[i].ToString("F2");
@@ -67,8 +65,8 @@ namespace QualaLia.Controls
             lblS3.Text = bms.ShuntFlags[2].ToOnOff(CapStyle.Upper);
             lblS4.Text = bms.ShuntFlags[3].ToOnOff(CapStyle.Upper);
 
-            lblT1.Text = Helpers.TemperatureFahrenheit(bms.CellTemperature12);
-            lblT2.Text = Helpers.TemperatureFahrenheit(bms.CellTemperature34);
+            lblT1.Text = Helpers.TemperatureFahrenheit(bms.Temperature);
+            lblT2.Text = Helpers.TemperatureFahrenheit(bms.Temperature);
 
             lblBoardTempValue.Text = bms.BoardTemperature.ToString();
         }

@@ -1,6 +1,5 @@
 using CsvHelper;
 using ZaltaLia;
-using QualaLia.Helpers;
 using QualaLia.ViewModels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
@@ -281,7 +280,7 @@ namespace QualaLia.Controls
                                     Math.Abs(f.Key.ToFirmwareInt() - DefaultSettings[i].Bcm.Firmware.ToFirmwareInt())).
                                     Where((f) => f.Key.ToFirmwareInt() <= DefaultSettings[i].Bcm.Firmware.ToFirmwareInt()).FirstOrDefault();
 
-                CcsInUse = DefaultSettings[i].Bcm.CurrentSensor == CurrentSensor.FluxCcs;
+                CcsInUse = DefaultSettings[i].Bcm.CurrentSensor == CurrentSensor.CCS;
 
                 // Levels 1 to 6 are joined in order, as "a, b, c, d, e, f".
                 string Led_Trigger_Levels = $"{DefaultSettings[i].Bcm.Led1TriggerLevel}, {DefaultSettings[i].Bcm.Led2TriggerLevel}, {DefaultSettings[i].Bcm.Led3TriggerLevel}, {DefaultSettings[i].Bcm.Led4TriggerLevel}, {DefaultSettings[i].Bcm.Led5TriggerLevel}, {DefaultSettings[i].Bcm.Led6TriggerLevel}";

@@ -256,7 +256,7 @@ namespace QualaLia.Controls
 
             // CCS rows are filled and checked only when the file selects the internal CCS as
             // current sensor.
-            CcsInUse = Globals.DefaultSettings[Selected_Settings].Bcm.CurrentSensor == CurrentSensor.InternalCcs;
+            CcsInUse = Globals.DefaultSettings[Selected_Settings].Bcm.CurrentSensor == CurrentSensor.CCS;
 
             if (CcsInUse)
             {

@@ -127,11 +127,11 @@ namespace QualaLia.Controls
                         nudLowestChargeTempWarning.Value = Program.Pack.Bcms[Program.Pack.CurrentBcmId].LowestChargeTemperatureWarning;
                         break;
                     case 0x77: //getTempControlStates
-                        chbTempControlState.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlState == State.On;
-                        chbTempControlStateDischarge.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateDischarge == State.On;
-                        chbTempControlStateCharge.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateCharge == State.On;
-                        chbTempControlStateChargeHigh.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateChargeHigh == State.On;
-                        chbTempControlStateChargeLow.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateChargeLow == State.On;
+                        chbTempControlState.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlState == State.Enabled;
+                        chbTempControlStateDischarge.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateDischarge == State.Enabled;
+                        chbTempControlStateCharge.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateCharge == State.Enabled;
+                        chbTempControlStateChargeHigh.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateChargeHigh == State.Enabled;
+                        chbTempControlStateChargeLow.Checked = Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateChargeLow == State.Enabled;
                         break;
                     case 0x78: //getHeaterSettings
                         break;
@@ -141,7 +141,7 @@ namespace QualaLia.Controls
                         // and there can be at most 36 states.
                         int index = 0;
                         Program.Pack.Bcms[Program.Pack.CurrentBcmId].ThermistorStates.ToList().ForEach((State therm) =>
-                        { gbState.Controls.OfType<CheckBox>().Where((CheckBox c) => { return int.Parse(c.Name.Replace("chbThermistor", "")) == (index + 1); }).FirstOrDefault().Checked = therm == State.On; index++; });
+                        { gbState.Controls.OfType<CheckBox>().Where((CheckBox c) => { return int.Parse(c.Name.Replace("chbThermistor", "")) == (index + 1); }).FirstOrDefault().Checked = therm == State.Enabled; index++; });
                         break;
                 }
             }));
@@ -357,7 +357,7 @@ namespace QualaLia.Controls
         private void chbTempControlState_Click(object sender, EventArgs e)
         {
             gbTempControlState.Enabled = false;
-            State state = chbTempControlState.Checked ? State.On : State.Off;
+            State state = chbTempControlState.Checked ? State.Enabled : State.Disabled;
             Program.Pack.SetTemperatureControlStates(
                 state,
                 Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateDischarge,
@@ -373,7 +373,7 @@ namespace QualaLia.Controls
         private void chbTempControlStateDischarge_Click(object sender, EventArgs e)
         {
             gbTempControlState.Enabled = false;
-            State state = chbTempControlStateDischarge.Checked ? State.On : State.Off;
+            State state = chbTempControlStateDischarge.Checked ? State.Enabled : State.Disabled;
             Program.Pack.SetTemperatureControlStates(
                 Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlState,
                 state,
@@ -389,7 +389,7 @@ namespace QualaLia.Controls
         private void chbTempControlStateCharge_Click(object sender, EventArgs e)
         {
             gbTempControlState.Enabled = false;
-            State state = chbTempControlStateCharge.Checked ? State.On : State.Off;
+            State state = chbTempControlStateCharge.Checked ? State.Enabled : State.Disabled;
             Program.Pack.SetTemperatureControlStates(
                 Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlState,
                 Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateDischarge,
@@ -405,7 +405,7 @@ namespace QualaLia.Controls
         private void chbTempControlStateChargeHigh_Click(object sender, EventArgs e)
         {
             gbTempControlState.Enabled = false;
-            State state = chbTempControlStateChargeHigh.Checked ? State.On : State.Off;
+            State state = chbTempControlStateChargeHigh.Checked ? State.Enabled : State.Disabled;
             Program.Pack.SetTemperatureControlStates(
                 Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlState,
                 Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateDischarge,
@@ -421,7 +421,7 @@ namespace QualaLia.Controls
         private void chbTempControlStateChargeLow_Click(object sender, EventArgs e)
         {
             gbTempControlState.Enabled = false;
-            State state = chbTempControlStateChargeLow.Checked ? State.On : State.Off;
+            State state = chbTempControlStateChargeLow.Checked ? State.Enabled : State.Disabled;
             Program.Pack.SetTemperatureControlStates(
                 Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlState,
                 Program.Pack.Bcms[Program.Pack.CurrentBcmId].TemperatureControlStateDischarge,

@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using Peak.Can.Basic;
+using Xunit;
+using ZaltaLia;
+
+namespace Tests
+{
+    public class ZaltaLiaTests
+    {
+        [Fact]
+        public void PeakCanTcpModeExchangesFramesWithThePeer()
+        {
+            var received = new List<FluxCANMessage>();
+            var written = new List<FluxCANMessage>();
+            PeakCan can = new PeakCan(10);
+            can.MessageReceived += m => { lock (received) received.Add(m); };
+            can.MessageWritten += m => written.Add(m);
+
+            // No adapter is found, so with RDPConnection on, Connect waits on port 9090.
+            Task connect = Task.Run(() => can.Connect(TPCANBaudrate.PCAN_BAUD_125K));
+            using (PackPeer peer = new PackPeer())
+            {
+                Assert.True(connect.Wait(5000));
+                Assert.True(can.IsConnected);
+
+                peer.Send(450, 0x27, 0x42, 50, 75, 0, 0x07, 0xD0, 8);
+                for (int i = 0; i < 100 && received.Count == 0; i++) Thread.Sleep(20);
+                Assert.Single(received);
+                Assert.Equal(450u, received[0].ID);
+                Assert.Equal(new byte[] { 0x27, 0x42, 50, 75, 0, 0x07, 0xD0, 8 }, received[0].DATA);
+
+                FluxCANMessage message = can.CreateMessage(1474, 0x8C, 0, 0, 0, 0, 0, 0, 0xFB);
+                can.WriteMessage(ref message);
+                Tuple<uint, byte[]> frame = peer.Receive();
+                Assert.Equal(1474u, frame.Item1);
+                Assert.Equal(new byte[] { 0x8C, 0, 0, 0, 0, 0, 0, 0xFB }, frame.Item2);
+                Assert.NotEmpty(written);
+            }
+            can.Disconnect();
+            Assert.False(can.IsConnected);
+        }
+
+        [Theory]
+        [InlineData(2000005u, "2.0.5")]
+        [InlineData(0x02000618u, "2.0.6.24")]
+        public void ToFirmwareStringReadsBothForms(uint value, string expected)
+        {
+            Assert.Equal(expected, value.ToFirmwareString());
+        }
+
+        [Fact]
+        public void CompareFirmwareToComparesPartByPart()
+        {
+            Assert.Equal(1, "1.10".CompareFirmwareTo("1.9"));
+            Assert.Equal(-1, "2.0.3.11".CompareFirmwareTo("2.0.4"));
+            Assert.Equal(0, "2.0.0".CompareFirmwareTo("2.0.0.0"));
+        }
+    }
+}
