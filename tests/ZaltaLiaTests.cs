@@ -13,6 +13,7 @@ namespace Tests
         [Fact]
         public void PeakCanTcpModeExchangesFramesWithThePeer()
         {
+            ProgramFixture.Disconnect();
             var received = new List<FluxCANMessage>();
             var written = new List<FluxCANMessage>();
             PeakCan can = new PeakCan(10);
