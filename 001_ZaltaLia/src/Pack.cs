@@ -641,7 +641,7 @@ namespace ZaltaLia
                             case 149:
                                 Bcms[message.ID].MaxCellVoltageMain = (message.DATA[0] + 200) / 100.0;
                                 Bcms[message.ID].RatchetChargeVoltage = (message.DATA[1] + 200) / 100.0;
-                                Bcms[message.ID].SlaveNo = message.DATA[2] + (message.DATA[3] * 256);
+                                Bcms[message.ID].LatchZeroSocVoltage = message.DATA[2] + (message.DATA[3] * 256);
                                 Bcms[message.ID].SensorPolarity = (Polarity)(message.DATA[4] == 1 ? 1 : 0);
                                 Bcms[message.ID].ControllerRelay2OffLevelSoc = message.DATA[5];
                                 Bcms[message.ID].ControllerRelay = (int)message.DATA[6];

@@ -199,11 +199,11 @@ namespace QualaLia.Controls
             // BMS count of three, and all others get two.
             if (cobPackType.SelectedIndex + 1 == 4 || cobPackType.SelectedIndex + 1 == 5)
             {
-                Program.Pack.WriteToCan("setBmsCount", 3);
+                Program.Pack.WriteToCan("setSlaveNodes", 3);
             }
             else
             {
-                Program.Pack.WriteToCan("setBmsCount", 2);
+                Program.Pack.WriteToCan("setSlaveNodes", 2);
             }
         }
         private void BtnParallelStrings_Click(object sender, EventArgs e)
