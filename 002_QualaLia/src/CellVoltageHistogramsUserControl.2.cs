@@ -56,6 +56,9 @@ namespace QualaLia
                 }
 
                 Program.Pack.ReadDataStarted += OnReadDataStarted;
+                // Under Mono InvokeRequired stays false until the handle exists, so OnBcmCommandCompleted
+                // would skip the 120/193 replies while this page has never been shown.
+                CreateHandle();
             }
         }
         
@@ -174,6 +177,7 @@ namespace QualaLia
             // The name carries only the date, so a second save on the same day overwrites that
             // day's images.
             String fileName = DateTime.Today.ToString("yyyy-MM-dd") + "_" + Program.Pack.Bcms[Program.Pack.CurrentBcmId].SerialNo + "_";
+            Directory.CreateDirectory(Settings.LogFolder);
 
             foreach (ZedGraphControl zgc in panel1.Controls.OfType<ZedGraphControl>())
             {

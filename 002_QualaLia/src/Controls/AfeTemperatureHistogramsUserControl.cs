@@ -36,6 +36,9 @@ namespace QualaLia.Controls
                     }
                 }
                 Program.Pack.ReadDataStarted += OnReadDataStarted;
+                // Under Mono InvokeRequired stays false until the handle exists, so OnBcmCommandCompleted
+                // would skip the 120/193 replies while this page has never been shown.
+                CreateHandle();
             }
         }
 

@@ -253,6 +253,7 @@ namespace QualaLia.Controls
             // Files are named yyyy-MM-dd_serial_ChartName.png. Saving again on the same day for
             // the same serial reuses these names.
             string fileName = Path.Combine(Settings.LogFolder, DateTime.Today.ToString("yyyy-MM-dd") + "_" + Program.Pack.Bcms[Program.Pack.CurrentBcmId].SerialNo + "_");
+            Directory.CreateDirectory(Settings.LogFolder);
             string[] fileNames = { fileName + "TemperatureHistogram" + ".png", fileName + "CurrentHistogram" + ".png", fileName + "MinMax" + ".png" };
             this.zgcTempHistogram.GetImage().Save(fileNames[0]);
             this.zgcCurrentHistogram.GetImage().Save(fileNames[1]);

@@ -198,6 +198,7 @@ namespace QualaLia.Controls.SubControls
             // Names follow the pattern yyyy-MM-dd_serial_bladeN_Temperature-histogram.png, so a
             // second save on the same day overwrites the first.
             string name = DateTime.Today.ToString("yyyy-MM-dd") + "_" + Program.Pack.Bcms[Program.Pack.CurrentBcmId].SerialNo + "_";
+            Directory.CreateDirectory(Settings.LogFolder);
             zgcBladeTempHistogram.GetImage().Save(Path.Combine(Settings.LogFolder, name + string.Format("blade{0}_Temperature-histogram.png", Blade)));
         }
 
