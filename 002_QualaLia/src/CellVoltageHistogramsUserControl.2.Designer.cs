@@ -292,6 +292,7 @@ namespace QualaLia
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.btnSaveHistograms);
             this.Controls.Add(this.btnReadHistograms);
