@@ -31,9 +31,9 @@ namespace QualaLia
                     // default value. The matching curve gets flat points instead of the load
                     // aborting.
                     csv.Configuration.MissingFieldFound = null;
-                    // This consumes the header line, so the first Read below lands on the first
-                    // data row.
-                    bool headerOk = csv.ReadHeader();
+                    // This reads and consumes the header line, so the first Read below lands on
+                    // the first data row.
+                    bool headerOk = csv.Read() && csv.ReadHeader();
                     // This counts data rows from 1, not counting the header. It only advances
                     // after a row is fully added, so in the error log it is the failing row's
                     // number. For example, if the first two rows succeed and the third throws, the

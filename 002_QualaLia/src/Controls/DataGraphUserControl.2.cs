@@ -724,7 +724,7 @@ namespace QualaLia.Controls
                         {
                             string line = file.ReadLine();
                             // Lines that begin with a NUL character are skipped.
-                            if (line.StartsWith("\0"))
+                            if (line.StartsWith("\0", StringComparison.Ordinal))
                             {
                                 continue;
                             }
