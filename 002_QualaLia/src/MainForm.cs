@@ -165,7 +165,6 @@ namespace QualaLia
         private void AddPage(string title, Control screen)
         {
             TabPage page = new TabPage(title) { AutoScroll = true };
-            screen.Dock = DockStyle.Fill;
             page.Controls.Add(screen);
             Pages.TabPages.Add(page);
         }
