@@ -723,7 +723,7 @@ namespace QualaLia.Controls
         /// </summary>
         private string UpsertDocument(string documentPath = null)
         {
-            var templatePath = AppDomain.CurrentDomain.BaseDirectory + "Templates\\QaChecklist.docx";
+            var templatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Templates", "QaChecklist.docx");
             if (documentPath == null)
             {
                 documentPath = Path.Combine(Path.GetTempPath(), $"QA_Checklist_{Guid.NewGuid().ToString()}.docx");
