@@ -559,7 +559,9 @@ namespace QualaLia.Controls
         {
             try
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+                // Only a COM object has a wrapper to release (the stand-in's objects are not COM).
+                if (System.Runtime.InteropServices.Marshal.IsComObject(obj))
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
                 obj = null;
             }
             catch (Exception ex)
