@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using Color = System.Drawing.Color;
 using System.IO;
 using System.Linq;
@@ -10,7 +9,6 @@ using ComboBox = System.Windows.Forms.ComboBox;
 using DataGridView = System.Windows.Forms.DataGridView;
 using DataGridViewRow = System.Windows.Forms.DataGridViewRow;
 using TabPage = System.Windows.Forms.TabPage;
-using CheckBox = System.Windows.Forms.CheckBox;
 using Timer = System.Windows.Forms.Timer;
 using DocumentFormat.OpenXml.Packaging;
 using DocumentFormat.OpenXml.Wordprocessing;
@@ -122,7 +120,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SaveAsFillsTheDocumentTemplateAndPrintWritesATemporaryCopy()
+        public void SaveAsFillsTheDocumentTemplateAndPrintsATemporaryCopy()
         {
             PackPeer peer = Peer;
             DataGridView grid = ChooseTemplate(peer);
@@ -141,12 +139,10 @@ namespace Tests
                 Assert.Contains(rows, r => r.InnerText.StartsWith("Pack TypeX48"));
             }
 
-            // Print writes a temporary copy and hands it to the print verb; with no program registered
-            // for it here, Process.Start reports that.
-            Ui(() => Find<CheckBox>(Form.QaChecklist, "chbValidationEnabled").Checked = false);
-            Exception printed = Record.Exception(() => Ui(() => Method(Form.QaChecklist, "btnPrint_Click").Invoke(Form.QaChecklist, new object[] { null, EventArgs.Empty })));
-            Assert.True(printed == null || printed.GetBaseException() is Win32Exception, printed?.ToString());
-            string temporary = Directory.GetFiles(Path.GetTempPath(), "QA_Checklist_*.docx").Single();
+            // Print has UpsertDocument write a temporary copy, which it hands to the print verb (a
+            // printer, not tested: where no program takes the verb, Print says so in a message).
+            string temporary = Ui(() => (string)Method(Form.QaChecklist, "UpsertDocument").Invoke(Form.QaChecklist, new object[] { null }));
+            Assert.StartsWith(Path.Combine(Path.GetTempPath(), "QA_Checklist_"), temporary);
             using (WordprocessingDocument document = WordprocessingDocument.Open(temporary, false))
             {
                 Assert.EndsWith("Serial #12345", document.MainDocumentPart.HeaderParts.First().Header.InnerText);

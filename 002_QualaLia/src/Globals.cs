@@ -53,9 +53,9 @@ namespace QualaLia
                 { 
                     // Length of the bare file name without folder or extension, e.g.
                     // "...\\Templates\\Std.json" gives 3 and "Std".
-                    int length = filename.LastIndexOf(".") - (filename.LastIndexOf(@"\") + 1);
+                    int length = filename.LastIndexOf(".") - (filename.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
-                    SettingsCollection[array_element] = filename.Substring(filename.LastIndexOf(@"\") + 1, length);
+                    SettingsCollection[array_element] = filename.Substring(filename.LastIndexOf(Path.DirectorySeparatorChar) + 1, length);
                     // The error handler marks each error handled, so a bad file still yields a
                     // partly filled object rather than throwing.
                     DefaultSettings[array_element] = JsonConvert.DeserializeObject<DefaultSettins>(File.ReadAllText(filename), new JsonSerializerSettings

@@ -685,7 +685,16 @@ namespace QualaLia.Controls
             info.Verb = "Print";
             info.CreateNoWindow = true;
             info.WindowStyle = ProcessWindowStyle.Hidden;
-            Process.Start(info);
+            try
+            {
+                Process.Start(info);
+            }
+            catch (Win32Exception ex)
+            {
+                // No program takes the print verb (Mono on a machine without one): said here, as
+                // left unhandled it closes the main window.
+                MessageBox.Show(ex.Message, "Print", MessageBoxButtons.OK);
+            }
         }
 
         /// <summary>
