@@ -74,7 +74,9 @@ namespace QualaLia
             ConnectButton.Text = "Connecting...";
             try
             {
-                await Task.Run(() => Program.Pack.Connect(Settings.PeakCanReadMessagesInterval, Globals.Baudrate));
+                // Globals is first read here, on the UI thread: its template loading may show a message.
+                TPCANBaudrate baudrate = Globals.Baudrate;
+                await Task.Run(() => Program.Pack.Connect(Settings.PeakCanReadMessagesInterval, baudrate));
                 if (!Program.Pack.CanBus.IsConnected)
                 {
                     throw new Exception("No pack connected.");
