@@ -59,9 +59,9 @@ namespace QualaLia
                     _Bmses.Add(bms.Key, bms.Value);
 
                     // Name lookup ignores case, so this matches bmsPanelUserControl1 to 6. Only
-                    // six panels exist, so at most six modules fit.
-                    BmsPanelUserControl p = (BmsPanelUserControl)Controls.Find("BmsPanelUserControl" + panel.ToString(), true)[0];
-                    p.Initialize(bms.Key, panel);
+                    // six panels exist, so at most six modules fit; later ones have no panel.
+                    BmsPanelUserControl p = (BmsPanelUserControl)Controls.Find("BmsPanelUserControl" + panel.ToString(), true).FirstOrDefault();
+                    p?.Initialize(bms.Key, panel);
                     panel++;
                 }
             }
