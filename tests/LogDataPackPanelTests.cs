@@ -5,6 +5,7 @@ using Button = System.Windows.Forms.Button;
 using CheckBox = System.Windows.Forms.CheckBox;
 using Label = System.Windows.Forms.Label;
 using NumericUpDown = System.Windows.Forms.NumericUpDown;
+using TabPage = System.Windows.Forms.TabPage;
 using TextBox = System.Windows.Forms.TextBox;
 using QualaLia;
 using Xunit;
@@ -30,6 +31,20 @@ namespace Tests
         }
 
         /// <summary>
+        /// Shows the screen's page as a person does (a button on a hidden page ignores PerformClick)
+        /// and gives back the page that was shown before.
+        /// </summary>
+        private static TabPage ShowPage(System.Windows.Forms.Control screen)
+        {
+            return Ui(() =>
+            {
+                TabPage previous = Form.Pages.SelectedTab;
+                Form.Pages.SelectedTab = (TabPage)screen.Parent;
+                return previous;
+            });
+        }
+
+        /// <summary>
         /// Blades 0 and 1 active (reply 193), so AFEs 0 to 3 with BMS boards 1024 to 1035.
         /// </summary>
         private static void PlayBlades()
@@ -52,9 +67,9 @@ namespace Tests
             peer.Send(450, 0x28, 0x0A, 80, 75, 0, 0x07, 0xD0, 8);
             WaitFor(() => Program.Pack.Afe[0].Bmses[1024].Cells[3] == 3.33 && Program.Pack.Bcm.Current == 25.0);
 
+            TabPage previous = ShowPage(Form.LogData);
             Ui(() =>
             {
-                Form.Pages.SelectedTab = (System.Windows.Forms.TabPage)Form.LogData.Parent;
                 Find<TextBox>(Form.LogData, "txtHumanReadableLogFileName").Text = "DataLogTest.TXT";
                 Find<Button>(Form.LogData, "btnSetLogFileName").PerformClick();
                 Find<NumericUpDown>(Form.LogData, "nudLogInterval").Value = 1;
@@ -67,6 +82,7 @@ namespace Tests
             finally
             {
                 Ui(() => Find<CheckBox>(Form.LogData, "chbLogData").Checked = false);
+                Ui(() => Form.Pages.SelectedTab = previous);
             }
             string line = ReadLines(path)[0];
             Assert.Contains("ID400Cell1=3.30", line);
@@ -81,9 +97,9 @@ namespace Tests
             PackPeer peer = Peer;
             string path = LogFile("canlogtest");
             if (File.Exists(path)) File.Delete(path);
+            TabPage previous = ShowPage(Form.LogData);
             Ui(() =>
             {
-                Form.Pages.SelectedTab = (System.Windows.Forms.TabPage)Form.LogData.Parent;
                 Find<TextBox>(Form.LogData, "txtCanLogFileName").Text = "CanLogTest.txt";
                 Find<Button>(Form.LogData, "btnSetCanLogFileName").PerformClick();
                 Find<CheckBox>(Form.LogData, "chbCanLog").Checked = true;
@@ -96,6 +112,7 @@ namespace Tests
             finally
             {
                 Ui(() => Find<CheckBox>(Form.LogData, "chbCanLog").Checked = false);
+                Ui(() => Form.Pages.SelectedTab = previous);
             }
             string[] fields = ReadLines(path).First(l => l.Contains(" 401 ")).Trim().Split(' ');
             Assert.Equal(4, fields.Length);
@@ -113,19 +130,26 @@ namespace Tests
         }
 
         [Fact]
-        public void PackPanelShowsThePackAndOnePanelPerBoard()
+        public void PackPanelShowsThePackWithMoreBoardsThanPanels()
         {
             PackPeer peer = Peer;
+            // Twelve boards for six panels: the first six get one each.
             PlayBlades();
             peer.Send(1025, 0x01, 0x4A, 0x01, 0x4B, 75, 0, 0x0A, 1);
             peer.Send(1025, 0x01, 0x4C, 0x01, 0x4D, 75, 0, 0, 2);
             peer.Send(450, 0x28, 0x0A, 80, 75, 0, 0x07, 0xD0, 8);
-            Ui(() => Form.Pages.SelectedTab = (System.Windows.Forms.TabPage)Form.PackPanel.Parent);
-            var panel2 = Find<QualaLia.Controls.BmsPanelUserControl>(Form.PackPanel, "bmsPanelUserControl2");
-            WaitFor(() => Find<Label>(panel2, "lblV4").Text == "3.33");
-            Assert.Equal("BMS 401", Ui(() => Find<Label>(panel2, "lblTitle").Text));
-            Assert.Equal("ON", Ui(() => Find<Label>(panel2, "lblS1").Text));
-            Assert.Equal("25.0 A", Ui(() => Find<Label>(Form.PackPanel, "lblBcmCurrentValue").Text));
+            TabPage previous = ShowPage(Form.PackPanel);
+            try
+            {
+                var panel2 = Ui(() => Find<QualaLia.Controls.BmsPanelUserControl>(Form.PackPanel, "bmsPanelUserControl2"));
+                WaitFor(() => Find<Label>(panel2, "lblV4").Text == "3.33" && Find<Label>(Form.PackPanel, "lblBcmCurrentValue").Text == "25.0 A");
+                Assert.Equal("BMS 401", Ui(() => Find<Label>(panel2, "lblTitle").Text));
+                Assert.Equal("ON", Ui(() => Find<Label>(panel2, "lblS1").Text));
+            }
+            finally
+            {
+                Ui(() => Form.Pages.SelectedTab = previous);
+            }
         }
     }
 }
