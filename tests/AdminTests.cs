@@ -16,6 +16,11 @@ namespace Tests
     /// </summary>
     public class AdminTests
     {
+        public AdminTests()
+        {
+            ProgramFixture.ReportNoFirmware();
+        }
+
         private static T Get<T>(string name) where T : Control => Find<T>(ProgramFixture.Form.Admin, name);
 
         /// <summary>

@@ -19,6 +19,11 @@ namespace Tests
 {
     public class DataGraphTests
     {
+        public DataGraphTests()
+        {
+            ProgramFixture.ReportNoFirmware();
+        }
+
         private static ZedGraphControl Zgc => Find<ZedGraphControl>(Form.DataGraph, "_Zgc");
 
         private static CurveItem Curve(CurveTag tag) => Zgc.GraphPane.CurveList.Single(c => (CurveTag)c.Tag == tag);

@@ -107,16 +107,17 @@ namespace Tests
             try
             {
                 peer.Send(1025, 0x01, 0x4A, 0x01, 0x4B, 75, 0, 0x0A, 1);
-                WaitFor(() => ReadLines(path).Any(l => l.Contains("401 014A014B4B000A01")));
+                WaitFor(() => ReadLines(path).Any(l => l.Contains("401,014A014B4B000A01")));
             }
             finally
             {
                 Ui(() => Find<CheckBox>(Form.LogData, "chbCanLog").Checked = false);
                 Ui(() => Form.Pages.SelectedTab = previous);
             }
-            string[] fields = ReadLines(path).First(l => l.Contains(" 401 ")).Trim().Split(' ');
-            Assert.Equal(4, fields.Length);
-            DateTime.Parse(fields[0] + " " + fields[1]);
+            // The layout the log converter reads back: time, hex id, hex data.
+            string[] fields = ReadLines(path).First(l => l.Contains(",401,")).Trim().Split(',');
+            Assert.Equal(3, fields.Length);
+            DateTime.Parse(fields[0]);
         }
 
         [Fact]

@@ -34,7 +34,6 @@ namespace Tests
                 }
             }
             _Stream = _Client.GetStream();
-            _Stream.ReadTimeout = 5000;
         }
 
         public void Send(uint id, params byte[] data)
@@ -52,11 +51,11 @@ namespace Tests
         /// <summary>
         /// The next frame the program wrote, as id and data.
         /// </summary>
-        public Tuple<uint, byte[]> Receive()
+        public Tuple<uint, byte[]> Receive(int milliseconds = 5000)
         {
-            byte[] head = ReadExactly(3);
-            byte[] data = ReadExactly(head[2]);
-            if (ReadExactly(1)[0] != 0xFF) throw new InvalidDataException("frame without its 0xFF end");
+            byte[] head = ReadExactly(3, milliseconds);
+            byte[] data = ReadExactly(head[2], 5000);
+            if (ReadExactly(1, 5000)[0] != 0xFF) throw new InvalidDataException("frame without its 0xFF end");
             return Tuple.Create((uint)(head[0] | head[1] << 8), data);
         }
 
@@ -66,27 +65,34 @@ namespace Tests
         public List<Tuple<uint, byte[]>> ReceiveAll(int quietMilliseconds = 300)
         {
             var frames = new List<Tuple<uint, byte[]>>();
-            _Stream.ReadTimeout = quietMilliseconds;
             try
             {
-                while (true) frames.Add(Receive());
+                while (true) frames.Add(Receive(quietMilliseconds));
             }
-            catch (IOException)
+            catch (TimeoutException)
             {
-            }
-            finally
-            {
-                _Stream.ReadTimeout = 5000;
             }
             return frames;
         }
 
-        private byte[] ReadExactly(int count)
+        /// <summary>
+        /// Waits by polling for the bytes to arrive, then reads them: a blocking read with a socket
+        /// timeout may not time out under Mono.
+        /// </summary>
+        private byte[] ReadExactly(int count, int milliseconds)
         {
             byte[] buffer = new byte[count];
+            DateTime until = DateTime.Now.AddMilliseconds(milliseconds);
             for (int read = 0; read < count;)
             {
-                int n = _Stream.Read(buffer, read, count - read);
+                int available = _Client.Available;
+                if (available == 0)
+                {
+                    if (DateTime.Now > until) throw new TimeoutException("no frame from the program");
+                    Thread.Sleep(5);
+                    continue;
+                }
+                int n = _Stream.Read(buffer, read, Math.Min(available, count - read));
                 if (n == 0) throw new EndOfStreamException();
                 read += n;
             }

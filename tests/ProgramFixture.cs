@@ -65,6 +65,19 @@ namespace Tests
             return peer;
         }
 
+        /// <summary>
+        /// The played pack reports no firmware (reply 125 with version 0) from the controller and the
+        /// current sensor, as a pack does before its version is read: commands go to the plain ids.
+        /// Tests that assume this call it first, since other tests report newer firmware.
+        /// </summary>
+        public static void ReportNoFirmware()
+        {
+            Peer.Send(450, 0, 0, 0, 0, 0, 0, 0, 125);
+            Peer.Send(452, 0, 0, 0, 0, 0, 0, 0, 125);
+            WaitFor(() => Program.Pack.Bcms[450].FirmwareVersion == 0 && !Program.Pack.NewTxId && !Program.Pack.NewTxIdCcs);
+            Peer.ReceiveAll(100);
+        }
+
         public static void Ui(Action action)
         {
             Form.Invoke(action);
