@@ -384,9 +384,9 @@ namespace ZaltaLia
                                 }
                                 break;
                             case 83: // quantum_imbal_param
-                                Bcms[message.ID].QuantumImbalVoltage[0] = (message.DATA[0] + 200) / 100.0F;
-                                Bcms[message.ID].QuantumImbalVoltage[1] = (message.DATA[1] + 200) / 100.0F;
-                                Bcms[message.ID].QuantumImbalVoltage[2] = (message.DATA[2] + 200) / 100.0F;
+                                Bcms[message.ID].QuantumImbalVoltage[0] = (message.DATA[0] + 200) / 100.0;
+                                Bcms[message.ID].QuantumImbalVoltage[1] = (message.DATA[1] + 200) / 100.0;
+                                Bcms[message.ID].QuantumImbalVoltage[2] = (message.DATA[2] + 200) / 100.0;
                                 Bcms[message.ID].QuantumDebounce = message.DATA[3];
                                 Bcms[message.ID].QuantumBalancing = (State)message.DATA[4];
                                 Bcms[message.ID].QuantumInterval = (message.DATA[5] << 8) + message.DATA[6];
@@ -400,9 +400,9 @@ namespace ZaltaLia
                                 Bcms[message.ID].CommandCompleted(message.DATA[7]);
                                 break;
                             case 85: //quantum_thermal_config
-                                Bcms[message.ID].QuantumTimeFactor[0] = ((message.DATA[0] << 8) + message.DATA[1]) / 1000.0F;
-                                Bcms[message.ID].QuantumTimeFactor[1] = ((message.DATA[2] << 8) + message.DATA[3]) / 1000.0F;
-                                Bcms[message.ID].QuantumTimeFactor[2] = ((message.DATA[4] << 8) + message.DATA[5]) / 1000.0F;
+                                Bcms[message.ID].QuantumTimeFactor[0] = ((message.DATA[0] << 8) + message.DATA[1]) / 1000.0;
+                                Bcms[message.ID].QuantumTimeFactor[1] = ((message.DATA[2] << 8) + message.DATA[3]) / 1000.0;
+                                Bcms[message.ID].QuantumTimeFactor[2] = ((message.DATA[4] << 8) + message.DATA[5]) / 1000.0;
                                 Bcms[message.ID].QuantumRampDownTimeout = message.DATA[6];
                                 Bcms[message.ID].CommandCompleted(message.DATA[7]);
                                 break;

@@ -245,6 +245,9 @@ namespace QualaLia.Controls
                         {
                             int currentAfeId = int.Parse(pnl.Name.Replace("pnlBlade", "")) - 1;
                             pnl.Visible = (Program.Pack.ActiveBlades >> currentAfeId & 1) == 1;
+                            // A blade whose AFEs came after load gets its timers now.
+                            if (Created && (Program.Pack.ActiveBlades >> currentAfeId & 1) == 1 && !userControls.ContainsKey(currentAfeId) && Program.Pack.Afe.ContainsKey(currentAfeId * 2))
+                                userControls.Add(currentAfeId, new QuantumTimersUserControl(currentAfeId * 2));
                         });
                         for (int i = 0; i < ((SortedDictionary<uint, Bcm>)Program.Pack.Bcms)[Program.Pack.CurrentBcmId].CellSelection.Count / 2; i++)
                         {
@@ -2175,7 +2178,6 @@ namespace QualaLia.Controls
             this.Name = "QuantumUserControl";
             this.Size = new System.Drawing.Size(1243, 784);
             this.Load += new System.EventHandler(this.QuantumUserControl_Load);
-            this.Click += new System.EventHandler(this.ChooseBlade_Click);
             this.tcQuantumPage.ResumeLayout(false);
             this.tpQuantum.ResumeLayout(false);
             this.tpQuantum.PerformLayout();
