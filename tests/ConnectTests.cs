@@ -7,6 +7,11 @@ namespace Tests
 {
     public class ConnectTests
     {
+        public ConnectTests()
+        {
+            ProgramFixture.ReportNoFirmware();
+        }
+
         [Fact]
         public void ReadSequenceReachesThePackAndItsRepliesFeedTheScreens()
         {

@@ -15,6 +15,11 @@ namespace Tests
 {
     public class HistogramTests
     {
+        public HistogramTests()
+        {
+            ProgramFixture.ReportNoFirmware();
+        }
+
         /// <summary>
         /// Blades 0 and 1 active (reply 193), serial 12345678 (reply 173), the read sequence sent
         /// and the page of the screen shown, as a person sees it before clicking Read.
