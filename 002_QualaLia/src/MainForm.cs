@@ -48,6 +48,8 @@ namespace QualaLia
             Controls.Add(ConnectButton);
 
             ConnectButton.Click += OnConnectClick;
+            // The Quantum screen builds its blades from the pack's controller and AFEs when it first loads.
+            Pages.Selecting += (sender, e) => e.Cancel = e.TabPage != null && e.TabPage.Contains(Quantum) && Program.Pack.Afe.Count == 0;
             Program.Pack.Bcms.ItemAdded += (sender, e) => BeginInvoke((Action)(() => OnBcmAdded((Bcm)sender)));
             Program.Pack.Ccses.ItemAdded += (sender, e) => ((Ccs)sender).CommandCompleted = Admin.OnBcmCommandCompleted;
             Program.Pack.Afe.ItemAdded += CellVoltageHistograms.OnAfeAdded;

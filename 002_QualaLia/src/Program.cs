@@ -33,6 +33,12 @@ namespace QualaLia
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As Windows Forms does by default: a failed UI event is reported, and the program goes on.
+            Application.ThreadException += (sender, e) =>
+            {
+                logger.Error(e.Exception);
+                MessageBox.Show(e.Exception.Message, Settings.AppTitle);
+            };
             Pack = new WellanoPack(new ZaltaLia.Settings());
             Application.Run(new MainForm());
         }
