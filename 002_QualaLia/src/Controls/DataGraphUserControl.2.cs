@@ -332,6 +332,9 @@ namespace QualaLia.Controls
             catch
             {
                 MessageBox.Show("The selected data file is corrupted or not well-formed. You may select the Legacy Log checkbox if applicable and try again.", Settings.AppTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // The exception is rethrown after the message, so it still reaches the caller;
+                // finally restores the cursor first.
+                throw;
             }
             finally
             {

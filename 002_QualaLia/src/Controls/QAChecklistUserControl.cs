@@ -685,16 +685,7 @@ namespace QualaLia.Controls
             info.Verb = "Print";
             info.CreateNoWindow = true;
             info.WindowStyle = ProcessWindowStyle.Hidden;
-            try
-            {
-                Process.Start(info);
-            }
-            catch (Win32Exception ex)
-            {
-                // No program takes the print verb (Mono on a machine without one): said here, as
-                // left unhandled it closes the main window.
-                MessageBox.Show(ex.Message, "Print", MessageBoxButtons.OK);
-            }
+            Process.Start(info);
         }
 
         /// <summary>
