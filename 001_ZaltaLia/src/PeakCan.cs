@@ -231,7 +231,7 @@ namespace ZaltaLia
                 // Get a stream object for reading and writing
                 stream = client.GetStream();
 
-                Thread thread = new Thread(MessageListener);
+                Thread thread = new Thread(MessageListener) { IsBackground = true };
                 thread.Start(client);
             }
             catch (SocketException e)
