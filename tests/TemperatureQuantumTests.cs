@@ -21,8 +21,8 @@ namespace Tests
         private static uint Bcm => Program.Pack.CheckTxId(450);
 
         /// <summary>
-        /// The frames written during the given time, read in short waits: under Mono a long socket
-        /// timeout can be restarted again and again by the runtime's own signals.
+        /// The frames written during the whole of the given time (ReceiveAll stops at the first quiet
+        /// spell; a re-sending timer needs the full window).
         /// </summary>
         private static List<Tuple<uint, byte[]>> Drain(int ms = 300)
         {
