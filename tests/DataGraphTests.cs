@@ -42,15 +42,15 @@ namespace Tests
         private static void OpenPage() => Ui(() => Form.Pages.SelectedTab = (TabPage)Form.DataGraph.Parent);
 
         /// <summary>
-        /// A data file in DataMap's order, with the header the log converter writes (comma
+        /// A data file in DataMap's order, with the header the log converter writes (tab
         /// separated, as CyclerGraphDataDelimiter says), one row per given line.
         /// </summary>
         private static string DataFile(params string[] rows)
         {
-            string header = "Timestamp," + string.Join(",", Enumerable.Range(1, 12).Select(a =>
+            string header = ("Timestamp," + string.Join(",", Enumerable.Range(1, 12).Select(a =>
                 $"Afe{a}HighCell,Afe{a}LowCell,Afe{a}AvgCell,Afe{a}Temp," + string.Join(",", Enumerable.Range(1, 3).Select(b =>
                     $"Afe{a}Bms{b}Cell1,Afe{a}Bms{b}Cell2,Afe{a}Bms{b}Cell3,Afe{a}Bms{b}Cell4,Afe{a}Bms{b}Temp"))))
-                + ",Current,AmpHours,BCMTemp,MainContactor,ChargerContactor,StateOfCharge,NumShunts";
+                + ",Current,AmpHours,BCMTemp,MainContactor,ChargerContactor,StateOfCharge,NumShunts").Replace(",", "\t");
             string path = Path.Combine(Path.GetTempPath(), "datagraph_" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllLines(path, new[] { header }.Concat(rows));
             return path;
@@ -62,7 +62,7 @@ namespace Tests
         private static string Row(string time, string afe1High, string current, string ampHours, string bcmTemp,
             string main, string charge, string soc)
         {
-            return $"{time},{afe1High}" + new string(',', 228) + $"{current},{ampHours},{bcmTemp},{main},{charge},{soc},0";
+            return $"{time}\t{afe1High}" + new string('\t', 228) + $"{current}\t{ampHours}\t{bcmTemp}\t{main}\t{charge}\t{soc}\t0";
         }
 
         [Fact]
@@ -271,8 +271,8 @@ namespace Tests
         [Fact]
         public void ADataFileWhoseColumnsDoNotFitIsReportedToTheScreen()
         {
-            // The converter's tab-separated text read with the comma delimiter: one wide field.
-            string file = DataFile(Row("2026-12-14 10:00:00", "3.31", "25.0", "100.5", "20", "Closed", "Open", "80").Replace(",", "\t"));
+            // Comma-separated text read with the tab delimiter: one wide field.
+            string file = DataFile(Row("2026-12-14 10:00:00", "3.31", "25.0", "100.5", "20", "Closed", "Open", "80").Replace("\t", ","));
             try
             {
                 Assert.ThrowsAny<Exception>(() => Ui(() => Globals.CyclerGraph.PlotFile(file)));
@@ -285,24 +285,26 @@ namespace Tests
         }
 
         [Fact]
-        public void LogConverterReplaysARawCanLogIntoOneRowPerSecond()
+        public void LogConverterReplaysARawCanLogWithNoPackIntoRowsTheDataGraphLoads()
         {
-            PackPeer peer = Peer;
-            peer.Send(450, 0x44, 0x44, 0, 0, 0, 0, 0, 193);
-            WaitFor(() => Program.Pack.Afe.Count == 4);
+            // No pack connected, and AFE 1 not yet reported: the log's reply 193 must add it while
+            // the replay runs on the UI thread, so that the BMS frame after it is kept.
+            Disconnect();
+            Ui(() => Program.Pack.Afe.Remove(0));
+            OpenPage();
             string name = "canlog_" + Guid.NewGuid().ToString("N");
             string log = Path.Combine(Path.GetTempPath(), name + ".txt");
             // The layout the converter reads: timestamp, hex id, hex data.
             File.WriteAllLines(log, new[]
             {
                 "2026-12-14 10:00:00.100,1C2,280A504B0007D008",
+                "2026-12-14 10:00:00.150,1C2,44440000000000C1",
                 "2026-12-14 10:00:00.200,401,014A014B4B000001",
                 "not a frame",
                 "2026-12-14 10:00:00.900,1C2,27744B4B0007D008",
                 "2026-12-14 10:00:01.000,1C2,27744B4B0007D008",
             });
             string output = Path.GetFullPath(@"C:\log_data\" + name + ".txt");
-            Directory.CreateDirectory(Path.GetDirectoryName(output));
             try
             {
                 Ui(() => Form.DataGraph.ToHumanReadable(log));
@@ -313,15 +315,17 @@ namespace Tests
                 string[] second = lines[2].Split('\t');
                 Assert.Equal("Timestamp", header[0]);
                 Assert.Equal("2026-12-14 10:00:00", first[0]);
-                Assert.Equal("25.0", first[Array.IndexOf(header, "Current")].Trim());
                 Assert.Equal("80", first[Array.IndexOf(header, "StateOfCharge")]);
                 Assert.Equal("2026-12-14 10:00:01", second[0]);
-                Assert.Equal("10.0", second[Array.IndexOf(header, "Current")].Trim());
-                Assert.Equal("3.30", second[Array.IndexOf(header, "Afe1Bms2Cell1")]);
-                Assert.Equal("3.31", second[Array.IndexOf(header, "Afe1Bms2Cell2")]);
                 Assert.Equal("", second[Array.IndexOf(header, "Afe5HighCell")]);
                 Assert.Equal("Log Conversion Complete. File saved", Ui(() =>
                     Find<ToolStrip>(Form.DataGraph, "tlspStatusProgress").Items["tlspProgessLbl"].Text));
+
+                // Load Log File reads the converted rows back.
+                Ui(() => Globals.CyclerGraph.PlotFile(output));
+                Assert.Equal(new[] { 25.0, 10.0 }, Ys(CurveTag.Current));
+                Assert.Equal(3.30, Ys(CurveTag.Afe1Bms2Cell1).Last());
+                Assert.Equal(3.31, Ys(CurveTag.Afe1Bms2Cell2).Last());
             }
             finally
             {

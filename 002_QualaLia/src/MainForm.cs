@@ -50,7 +50,7 @@ namespace QualaLia
             ConnectButton.Click += OnConnectClick;
             // The Quantum screen builds its blades from the pack's controller and AFEs when it first loads.
             Pages.Selecting += (sender, e) => e.Cancel = e.TabPage != null && e.TabPage.Contains(Quantum) && Program.Pack.Afe.Count == 0;
-            Program.Pack.Bcms.ItemAdded += (sender, e) => BeginInvoke((Action)(() => OnBcmAdded((Bcm)sender)));
+            Program.Pack.Bcms.ItemAdded += (sender, e) => OnUiThread(() => OnBcmAdded((Bcm)sender));
             Program.Pack.Ccses.ItemAdded += (sender, e) => ((Ccs)sender).CommandCompleted = Admin.OnBcmCommandCompleted;
             Program.Pack.Afe.ItemAdded += CellVoltageHistograms.OnAfeAdded;
             Program.Pack.Afe.ItemAdded += AfeTemperatureHistograms.OnAfeAdded;
@@ -78,12 +78,8 @@ namespace QualaLia
             {
                 // Globals is first read here, on the UI thread: its template loading may show a message.
                 TPCANBaudrate baudrate = Globals.Baudrate;
-                await Task.Run(() => Program.Pack.Connect(Settings.PeakCanReadMessagesInterval, baudrate));
-                if (!Program.Pack.CanBus.IsConnected)
-                {
-                    throw new Exception("No pack connected.");
-                }
-                // The defaults name controller and current sensor until their own frames arrive.
+                // The defaults name controller and current sensor until their own frames arrive; they
+                // are added before the listener starts decoding, so its first frame finds them.
                 if (!Program.Pack.Bcms.ContainsKey(Program.Pack.CurrentBcmId))
                 {
                     Program.Pack.Bcms.Add(Program.Pack.CurrentBcmId, new Bcm { Id = Program.Pack.CurrentBcmId });
@@ -91,6 +87,11 @@ namespace QualaLia
                 if (!Program.Pack.Ccses.ContainsKey(Program.Pack.CurrentCcsId))
                 {
                     Program.Pack.Ccses.Add(Program.Pack.CurrentCcsId, new Ccs { Id = Program.Pack.CurrentCcsId });
+                }
+                await Task.Run(() => Program.Pack.Connect(Settings.PeakCanReadMessagesInterval, baudrate));
+                if (!Program.Pack.CanBus.IsConnected)
+                {
+                    throw new Exception("No pack connected.");
                 }
                 Program.Pack.ReadData();
                 ConnectButton.Text = "Disconnect";
@@ -147,7 +148,7 @@ namespace QualaLia
             {
                 return;
             }
-            BeginInvoke((Action)(() =>
+            OnUiThread(() =>
             {
                 WellanoPack pack = Program.Pack;
                 for (int afeId = 0; afeId < 12; afeId++)
@@ -163,7 +164,22 @@ namespace QualaLia
                         pack.Afe.Add(afeId, afe);
                     }
                 }
-            }));
+            });
+        }
+
+        /// <summary>
+        /// Runs at once on the UI thread (a log replayed by the Log Converter), else through BeginInvoke.
+        /// </summary>
+        private void OnUiThread(Action action)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(action);
+            }
+            else
+            {
+                action();
+            }
         }
 
         private void AddPage(string title, Control screen)

@@ -710,8 +710,10 @@ namespace QualaLia.Controls
 
                     "\tCurrent\tAmpHours\tBCMTemp\tMainContactor\tChargerContactor\tStateOfCharge\tNumShunts";
 
-                // Creates or overwrites the output file; C:\log_data must already exist.
-                StreamWriter txtFile1 = new StreamWriter(@"C:\log_data\" + Path.GetFileNameWithoutExtension(filePath) + ".txt");
+                // Creates or overwrites the output file, creating C:\log_data first if needed.
+                string outputPath = @"C:\log_data\" + Path.GetFileNameWithoutExtension(filePath) + ".txt";
+                Directory.CreateDirectory(Path.GetDirectoryName(outputPath));
+                StreamWriter txtFile1 = new StreamWriter(outputPath);
 
                 try
                 {
