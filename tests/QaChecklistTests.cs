@@ -105,6 +105,8 @@ namespace Tests
             Assert.Equal(new byte[] { 0x17, 3, 0, 0, 0, 0, 0, 0xFB }, packType);
             Assert.Equal(200, capacity[1]);
             Assert.Equal(1, polarity[1]);
+            // The third quantum imbalance voltage, 2.3 V, goes out rounded: 2.3 * 100 - 200 is 30.
+            Assert.Equal(30, frames.Single(f => f.Item1 == 1474 && f.Item2[0] == 0x55 && f.Item2[1] == 0 && f.Item2[2] == 2).Item2[4]);
 
             // Validated again, the pack reports what was written.
             Ui(() => Find<Button>(Form.QaChecklist, "btnValidate").PerformClick());
@@ -168,6 +170,8 @@ namespace Tests
             Assert.Equal("300", Ui(() => Cell(grid, "Pack Capacity (Ah)", 2)));
             Assert.Equal(Color.DarkSalmon, Ui(() => Row(grid, "Pack Capacity (Ah)").DefaultCellStyle.BackColor));
             Assert.Equal(Color.White, Ui(() => Row(grid, "Pack Type").DefaultCellStyle.BackColor));
+            // The shipped template holds every setting its firmware lists.
+            Assert.DoesNotContain("Missing", Ui(() => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value?.ToString()).ToArray()));
 
             Ui(() => Find<Button>(Form.FactorySettingComparison, "btnClear").PerformClick());
             Assert.Equal(1, Ui(() => grid.ColumnCount));

@@ -942,24 +942,24 @@ namespace QualaLia.Controls
                     Program.Pack.WriteToCan("setBmsDrainCurrent", (ulong)bcm.ParasiticDrain.Value);
                     break;
                 case Factory.Voltage:
-                    // Each cell voltage v goes out as one byte, v * 100 - 200. For example, 3.65 V
+                    // Each cell voltage v goes out as one byte, v * 100 - 200 rounded. For example, 3.65 V
                     // becomes 165 (0xA5). One byte covers 2.00 to 4.55 V. The six values fill
                     // bytes 0 to 5 in the listed order.
-                    message = (ulong)(bcm.MaxCellVoltageCharge * 100 - 200) + // MaxCell on charge
-                              ((ulong)(bcm.BalanceVoltage * 100 - 200) << 8) +  // balanceVoltage
-                              ((ulong)(bcm.Soc100CellVoltage * 100 - 200) << 16) + // v100Soc
-                              ((ulong)(bcm.SocTopOffCellVoltage * 100 - 200) << 24) + // topOff
-                              ((ulong)(bcm.SocZeroCellVoltage * 100 - 200) << 32) + // v0SocWarningNormal
-                              ((ulong)(bcm.WarningCellVoltage * 100 - 200) << 40);  // v0SocWarning
+                    message = (ulong)Math.Round(bcm.MaxCellVoltageCharge.Value * 100 - 200) + // MaxCell on charge
+                              ((ulong)Math.Round(bcm.BalanceVoltage * 100 - 200) << 8) +  // balanceVoltage
+                              ((ulong)Math.Round(bcm.Soc100CellVoltage * 100 - 200) << 16) + // v100Soc
+                              ((ulong)Math.Round(bcm.SocTopOffCellVoltage.Value * 100 - 200) << 24) + // topOff
+                              ((ulong)Math.Round(bcm.SocZeroCellVoltage.Value * 100 - 200) << 32) + // v0SocWarningNormal
+                              ((ulong)Math.Round(bcm.WarningCellVoltage.Value * 100 - 200) << 40);  // v0SocWarning
                     Program.Pack.WriteToCan("setupBcm", message);
                     break;
                 case Factory.Voltage2:
                     // Same one-byte encoding as above, e.g. 3.65 V becomes 165.
-                    message = (ulong)(bcm.MaxCellVoltageMain * 100 - 200);  // MaxCell on main
+                    message = (ulong)Math.Round(bcm.MaxCellVoltageMain.Value * 100 - 200);  // MaxCell on main
                     Program.Pack.WriteToCan("setMaxCell", message);
                     break;
                 case Factory.Voltage3:
-                    message = (ulong)(bcm.Initial100CellVoltage * 100 - 200); // v100InitialSoc
+                    message = (ulong)Math.Round(bcm.Initial100CellVoltage.Value * 100 - 200); // v100InitialSoc
                     Program.Pack.WriteToCan("setupBcm2", message);
                     break;
                 case Factory.Soc:
@@ -1119,8 +1119,8 @@ namespace QualaLia.Controls
                         // This step takes three ticks. The index sent is the old counter value and
                         // the key read is the new one, so the ticks send (0, "1"), (1, "2") and
                         // (2, "3"). The dictionary needs keys "1" to "3". Each voltage is sent as
-                        // v * 100 - 200.
-                        Program.Pack.SetQuantumValues(0, num1, (int)(bcm.QuantumImbalVoltage[Repeat_Setting.ToString()] * 100 - 200));
+                        // v * 100 - 200 rounded.
+                        Program.Pack.SetQuantumValues(0, num1, (int)Math.Round(bcm.QuantumImbalVoltage[Repeat_Setting.ToString()].Value * 100 - 200));
                         if (Repeat_Setting > 2) Repeat_Setting = 0;
                     }
                     break;
@@ -1200,8 +1200,8 @@ namespace QualaLia.Controls
                     Program.Pack.WriteToCan("setBalanceOverride", (ulong)bcm.BalanceVoltageOverride);
                     break;
                 case Factory.DutyCycle:
-                    // Shunt voltage goes in byte 0 as v * 100 - 200, and duty cycle in byte 1.
-                    ulong h1 = (ulong)(bcm.ShuntVoltage * 100 - 200);
+                    // Shunt voltage goes in byte 0 as v * 100 - 200 rounded, and duty cycle in byte 1.
+                    ulong h1 = (ulong)Math.Round(bcm.ShuntVoltage.Value * 100 - 200);
                     message = h1 + ((ulong)bcm.ShuntDutyCycle.Value << 8);
                     Program.Pack.WriteToCan("setShunts", message);
                     break;
