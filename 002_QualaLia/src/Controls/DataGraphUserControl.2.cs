@@ -604,13 +604,14 @@ namespace QualaLia.Controls
                 else
                 {
                     string write;
+                    Directory.CreateDirectory(@"..\..\csv files");
                     //write to csv file
                     foreach (string log in File.ReadLines(@openDiag.FileName))
                     {
                         write = log.Replace("\t", ",");
 
-                        // The path is relative to the working directory, and the folder must
-                        // exist. Text is appended, so converting the same log twice adds its rows
+                        // The path is relative to the working directory; the folder is created
+                        // above. Text is appended, so converting the same log twice adds its rows
                         // again.
                         File.AppendAllText(@"..\..\csv files\" + fileName + ".csv", write + Environment.NewLine);
                     }
