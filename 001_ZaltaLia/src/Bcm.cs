@@ -269,6 +269,7 @@ namespace ZaltaLia
 
         private Dictionary<string, object> _PropertyValues = new Dictionary<string, object>();
         private List<string> _PropertyValuesIgnoredToReset = new List<string>();
+        private Dictionary<string, object[]> _ElementValues = new Dictionary<string, object[]>();
 
         /// <summary>
         /// Captures the default state of the pack, which Reset later restores, so every default
@@ -323,14 +324,21 @@ namespace ZaltaLia
 
             // Snapshots every public property value as its reset default. Reference-typed values
             // such as arrays and collections are stored as the same instances, not copies, so
-            // Reset reassigns the very objects in use.
+            // Reset reassigns the very objects in use; the elements of arrays and observable
+            // collections are copied as well, so Reset can put their starting values back.
             PropertyInfo[] properties = this.GetType().GetProperties();
             for (int i = 0; i < properties.Length; i++)
             {
                 // The ignore list is always empty here, so every property is snapshotted.
                 if (!this._PropertyValuesIgnoredToReset.Contains(properties[i].Name))
                 {
-                    this._PropertyValues.Add(properties[i].Name, properties[i].GetValue(this, null));
+                    object value = properties[i].GetValue(this, null);
+                    this._PropertyValues.Add(properties[i].Name, value);
+                    Type type = properties[i].PropertyType;
+                    if (value != null && (type.IsArray || (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(ObservableCollection<>))))
+                    {
+                        this._ElementValues.Add(properties[i].Name, ((System.Collections.IList)value).Cast<object>().ToArray());
+                    }
                 }
             }
         }
@@ -352,7 +360,20 @@ namespace ZaltaLia
                     properties[i].SetValue(this, this._PropertyValues.ContainsKey(properties[i].Name)
                         ? this._PropertyValues[properties[i].Name]
                         : null, null);
+                    object[] elements;
+                    if (this._ElementValues.TryGetValue(properties[i].Name, out elements))
+                    {
+                        System.Collections.IList list = (System.Collections.IList)properties[i].GetValue(this, null);
+                        for (int j = 0; j < elements.Length && j < list.Count; j++)
+                        {
+                            list[j] = elements[j];
+                        }
+                    }
                 }
+            }
+            for (int i = 0; i < 29; i++)
+            {
+                this.ReportedDTCs[(DTC)i] = 0;
             }
             // Clearing must follow the property restore. The restored collection instances are the
             // snapshotted ones, and any entries added since construction are still in them.
