@@ -375,7 +375,8 @@ namespace ZaltaLia
                             }
                         }
                         catch { }
-                        MessageTracker.AddMessage(message);
+                        if (!filterMessages || (msg.ID >= filterIDStart && msg.ID <= filterIDEnd))
+                            MessageTracker.AddMessage(message);
                     }
                 }
                 else
@@ -397,7 +398,7 @@ namespace ZaltaLia
                 {
                     Byte[] data1 = new Byte[2];
 
-                    if (stream.Read(data1, 0, 2) == 0) break;
+                    if (!ReadExact(data1, 2)) break;
                     Int16 msgId = BitConverter.ToInt16(data1, 0);
 
                     int l = stream.ReadByte();
@@ -406,7 +407,7 @@ namespace ZaltaLia
                     if (l > 0)
                     {
                         data2 = new Byte[l];
-                        stream.Read(data2, 0, l);
+                        if (!ReadExact(data2, l)) break;
                     }
 
                     stream.ReadByte();
@@ -443,6 +444,18 @@ namespace ZaltaLia
             }
         }
 
+        private bool ReadExact(byte[] buffer, int count)
+        {
+            int offset = 0;
+            while (offset < count)
+            {
+                int n = stream.Read(buffer, offset, count - offset);
+                if (n == 0) return false;
+                offset += n;
+            }
+            return true;
+        }
+
         private bool NotFiltered(int incoming)
         {
             //a 0-0 range is an accept all filter
@@ -465,7 +478,7 @@ namespace ZaltaLia
                 WriteMessageTCP(ref message);
             }
 
-            MessageWritten(message);
+            if (PeakCanAdapter || InnoAdapter) MessageWritten(message);
         }
 
         public void WriteMessageP(ref FluxCANMessage message)
@@ -481,7 +494,11 @@ namespace ZaltaLia
                 can_message.DATA[i] = message.DATA[i];
             }
 
-            PCANBasic.Write(_Handle, ref can_message);
+            TPCANStatus writeStatus = PCANBasic.Write(_Handle, ref can_message);
+            if (writeStatus != TPCANStatus.PCAN_ERROR_OK)
+            {
+                throw new Exception(GetFormatedError(writeStatus));
+            }
         }
 
         public void WriteMessageI(ref FluxCANMessage message)
@@ -529,6 +546,8 @@ namespace ZaltaLia
         {
             filterIDStart = fromId;
             filterIDEnd = toId;
+            FilterStart = (int)fromId;
+            FilterEnd = (int)toId;
             filterMessages = true;
             return filterMessages;
         }
@@ -536,6 +555,8 @@ namespace ZaltaLia
         public bool ResetFilter()
         {
             filterMessages = false;
+            FilterStart = 0;
+            FilterEnd = 0;
             return filterMessages;
         }
 
