@@ -74,11 +74,10 @@ namespace QualaLia
             var element = (Tuple<int, double, uint>)sender;
 
             var zgc = Controls.OfType<ZedGraphControl>().Where(c => Convert.ToInt32(c.Tag) == element.Item1).First();
-            _PointPairLists[zgc.Tag].Add(new PointPair(element.Item2, element.Item3));
-
-            // Chart redraws are posted to the UI thread with BeginInvoke.
+            // List updates and chart redraws are posted to the UI thread with BeginInvoke.
             BeginInvoke(new Action(() =>
             {
+                _PointPairLists[zgc.Tag].Add(new PointPair(element.Item2, element.Item3));
                 zgc.GraphPane.Title.Text = string.Format("BMS {0:X} - Cell {1}", bmsId, zgc.Tag);
                 zgc.AxisChange();
                 zgc.Refresh();
@@ -151,8 +150,12 @@ namespace QualaLia
         {
             OnReadDataStarted();
 
-            // Wraps to the first unit, e.g. with 3 units index 2 becomes 0. This needs at least
-            // one unit, since a count of zero divides by zero.
+            // Wraps to the first unit, e.g. with 3 units index 2 becomes 0. With no unit there is
+            // nothing to show.
+            if (Program.Pack.Bmses.Count == 0)
+            {
+                return;
+            }
             _BmsIndex = ++_BmsIndex % Program.Pack.Bmses.Count;
             var bms = Program.Pack.Bmses.Values.ElementAt(_BmsIndex);
             foreach (var tuple in bms.CellVoltageHistogram)
