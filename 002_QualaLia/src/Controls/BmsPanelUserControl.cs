@@ -68,7 +68,7 @@ namespace QualaLia.Controls
             lblT1.Text = Helpers.TemperatureFahrenheit(bms.Temperature);
             lblT2.Text = Helpers.TemperatureFahrenheit(bms.Temperature);
 
-            lblBoardTempValue.Text = bms.BoardTemperature.ToString();
+            lblBoardTempValue.Text = Helpers.TemperatureFahrenheit(bms.BoardTemperature);
         }
         #endregion // Public methods
 
