@@ -228,6 +228,7 @@ namespace QualaLia.Controls
                 int char_length = fileName.LastIndexOf(".") - (fileName.LastIndexOf("\\") + 1);
                 SettingsCollection[array_element] = fileName.Substring(fileName.LastIndexOf("\\") + 1, char_length);
 
+                int errors_before = errors.Count;
                 DefaultSettings[array_element] = JsonConvert.DeserializeObject<DefaultSettins>(File.ReadAllText(fileName),
                     new Newtonsoft.Json.JsonSerializerSettings
                     {
@@ -246,7 +247,7 @@ namespace QualaLia.Controls
                 // array_element does not advance, so the next file overwrites that slot. Good
                 // files end up packed at indexes 0 to array_element - 1, matching grid columns 1
                 // to n. Errors are tied to a file by its base name appearing in the message.
-                if (!errors.Any(e => e.Contains(SettingsCollection[array_element])))
+                if (!errors.Skip(errors_before).Any(e => e.Contains(SettingsCollection[array_element])))
                     array_element++;
                 else
                     SettingsCollection[array_element] = null;
@@ -297,6 +298,7 @@ namespace QualaLia.Controls
                 // The chosen entry's Settings property lists the Bcm property names shown for that
                 // firmware. Only those rows are filled by reflection; the rest stay empty until
                 // the N/A pass further down.
+                if (Firmware_Settings.Key != null)
                 foreach (string sett in (List<string>)Firmware_Settings.Value.GetType().GetProperty("Settings").GetValue(DefaultSettings[i].FirmwareSettings[Firmware_Settings.Key], null))
                 {
                     // Names starting with "Led" are skipped because the six LED levels appear as
