@@ -131,9 +131,10 @@ namespace QualaLia.Controls.SubControls
             {
                 string bmsId = "";
                 // A point is matched by day and by either its min or its max value, checking the
-                // first board and then the second. Item2 is the module's position in that board's
-                // Bmses.
-                Tuple<int, int, int, int> pnt = Program.Pack.Afe[this.Afe].MinMaxTemperature.Where(t => t.Item1 == curve[iPt].X && (t.Item3 == curve[iPt].Y || t.Item4 == curve[iPt].Y)).FirstOrDefault();
+                // first board unless the hovered curve belongs to the second. Item2 is the module's
+                // position in that board's Bmses.
+                bool secondBoard = this._MaxPointPairLists.Concat(this._MinPointPairLists).Any(p => p.Key >= Program.Pack.BmsesPerAfe && ReferenceEquals(p.Value, curve.Points));
+                Tuple<int, int, int, int> pnt = secondBoard ? null : Program.Pack.Afe[this.Afe].MinMaxTemperature.Where(t => t.Item1 == curve[iPt].X && (t.Item3 == curve[iPt].Y || t.Item4 == curve[iPt].Y)).FirstOrDefault();
 
                 if (pnt == null)
                 {
@@ -162,10 +163,10 @@ namespace QualaLia.Controls.SubControls
                     // Data is stored whatever the view, so switching back to the histogram shows
                     // everything received.
                     this._PointPairLists.Add(new PointPair(index, data));
+                    this.AxisLabels[index + 1] = temp.ToString();
 
                     if (rbHistogram.Checked)
                     {
-                        this.AxisLabels[index + 1] = temp.ToString();
                         zgcBladeTempHistogram.GraphPane.X2Axis.Scale.TextLabels = this.AxisLabels;
                         Redraw();
                     }
