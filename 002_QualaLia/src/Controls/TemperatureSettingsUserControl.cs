@@ -331,9 +331,8 @@ namespace QualaLia.Controls
             List<string> strings = new List<string>();
             if (nudHighestChargeTempCutoff.Value <= nudHighestChargeTempChug.Value || nudHighestChargeTempChug.Value <= nudHighestChargeTempWarning.Value)
                 strings.Add("The Charge Highest Temperature values must be in descending sequence and at least 1 degree apart.");
-            // Unlike the discharge check, Chug equal to Warning is accepted here because this uses
-            // '>' rather than '>='.
-            if (nudLowestChargeTempCutoff.Value >= nudLowestChargeTempChug.Value || nudLowestChargeTempChug.Value > nudLowestChargeTempWarning.Value)
+            // Like the discharge check, lowest limits must satisfy Cutoff < Chug < Warning.
+            if (nudLowestChargeTempCutoff.Value >= nudLowestChargeTempChug.Value || nudLowestChargeTempChug.Value >= nudLowestChargeTempWarning.Value)
                 strings.Add("The Charge Lowest Temperature values must be in ascending sequence and at least 1 degree apart.");
             if (strings.Count > 0)
             {
