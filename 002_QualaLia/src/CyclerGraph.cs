@@ -843,7 +843,7 @@ namespace QualaLia
 			_Zgc.GraphPane.YAxisList.Add(Y5Axis);
 
 			_Curves[CurveTag.Soc] = _Zgc.GraphPane.AddCurve("SOC", _DataPoints[CurveTag.Soc], Color.Orange, SymbolType.None);
-			_Curves[CurveTag.Soc].YAxisIndex = 1;
+			_Curves[CurveTag.Soc].YAxisIndex = 4;
 
 			// Configure Voltage Axis
 			Y6Axis.IsVisible = false;
