@@ -193,7 +193,7 @@ namespace QualaLia
             // Values below Ews_Mode.Disabled are stored as given. Any other value is converted by
             // name: its text is parsed as a State member and the result is cast back to Ews_Mode.
             // If State has no member of that name, Enum.Parse throws, so the setter throws.
-            set { _EwsMode = value < Ews_Mode.Disabled ? value : (Ews_Mode?)(Ews_Mode)Enum.Parse(typeof(State), value.ToString()); } 
+            set { _EwsMode = value == null || value < Ews_Mode.Disabled ? value : (Ews_Mode?)(Ews_Mode)Enum.Parse(typeof(State), value.ToString()); } 
         }
 
         public int? OverCurrentCharge { get; set; } = null;
@@ -226,7 +226,7 @@ namespace QualaLia
             get { return _TruckReporting; }
             // This follows the same rule as EwsMode, with Truck_Reporting.Add as the limit. Values
             // at or above Add must have a same-named State member, or the setter throws.
-            set { _TruckReporting = value < Truck_Reporting.Add ? value : (Truck_Reporting?)(Truck_Reporting)Enum.Parse(typeof(State), value.ToString()); } 
+            set { _TruckReporting = value == null || value < Truck_Reporting.Add ? value : (Truck_Reporting?)(Truck_Reporting)Enum.Parse(typeof(State), value.ToString()); } 
         }
 
         public double? RatchetChargeVoltage { get; set; } = null;
