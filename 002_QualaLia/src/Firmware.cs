@@ -95,12 +95,6 @@ namespace QualaLia
                     {
                         Files[version].Eeprom = file;
                     }
-
-                    // Ordinal string comparison, so "2.10" sorts before "2.9".
-                    if (LatestVersion == null || LatestVersion.CompareTo(version) < 0)
-                    {
-                        LatestVersion = version;
-                    }
                 }
                 catch (Exception ex)
                 {
@@ -117,11 +111,39 @@ namespace QualaLia
                 missing_files +=  $"Missing either a Hex or Eeprom file for firmware {file.Key}{Env.NewLine}";
                 Files.Remove(file.Key);
             }
+
+            // Only versions with both files count. Numeric parts are compared as numbers, so
+            // "2.9" sorts before "2.10".
+            foreach (string version in Files.Keys)
+            {
+                if (LatestVersion == null || CompareVersions(LatestVersion, version) < 0)
+                {
+                    LatestVersion = version;
+                }
+            }
             
             if(missing_files != "")
             {
                 MessageBox.Show(missing_files, "Firmware File Error");
             }
+        }
+
+        private static int CompareVersions(string a, string b)
+        {
+            string[] pa = Regex.Split(a, @"(\d+)");
+            string[] pb = Regex.Split(b, @"(\d+)");
+            for (int i = 0; i < Math.Min(pa.Length, pb.Length); i++)
+            {
+                ulong na, nb;
+                int c = ulong.TryParse(pa[i], out na) && ulong.TryParse(pb[i], out nb)
+                    ? na.CompareTo(nb)
+                    : string.CompareOrdinal(pa[i], pb[i]);
+                if (c != 0)
+                {
+                    return c;
+                }
+            }
+            return pa.Length.CompareTo(pb.Length);
         }
     }
 
