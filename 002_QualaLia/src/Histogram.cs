@@ -15,7 +15,7 @@ namespace QualaLia
         ZedGraphControl _Zgc = new ZedGraphControl();
 
         /// <summary>
-        /// Paths saved since the last Zip; Zip deletes those files but does not clear the list.
+        /// Paths saved since the last Zip; Zip deletes those files and clears the list.
         /// </summary>
         List<string> _ImagePaths = new List<string>();
 
@@ -62,6 +62,7 @@ namespace QualaLia
 
             Helpers.Zip(_ImagePaths, path);
             _ImagePaths.ForEach(p => File.Delete(p));
+            _ImagePaths.Clear();
         }
 
         public void Plot(ZedGraphControl zgc, int afeId)
