@@ -123,13 +123,13 @@ namespace QualaLia
             // Tags are the strings "1" to "12". First throws if Item1 matches no graph.
             ZedGraphControl zgc = panel1.Controls.OfType<ZedGraphControl>().Where(c => Convert.ToInt32(c.Tag) == element.Item1).First();
 
-            // Item2 is a bin index in 0.2 V steps, so bin 21 plots at 4.2 V, the right edge of the
-            // X axis set in BuildBarGraph.
-            _PointPairLists[zgc.Tag].Add(element.Item2 * 0.2, element.Item3);
-
-            // Invoke moves the redraw onto the UI thread and waits for it to finish.
+            // Invoke moves the list update and the redraw onto the UI thread and waits for them to
+            // finish.
             Invoke(new Action(() =>
             {
+                // Item2 is a bin index in 0.2 V steps, so bin 21 plots at 4.2 V, the right edge of
+                // the X axis set in BuildBarGraph.
+                _PointPairLists[zgc.Tag].Add(element.Item2 * 0.2, element.Item3);
                 zgc.AxisChange();
                 zgc.Refresh();
             }));

@@ -102,12 +102,11 @@ namespace QualaLia.Controls
             // The event passes the data as the sender: a (bin, count) pair.
             var tuple = (Tuple<int, uint>)sender;
 
-            _PointPairLists["Temperature"].Add(new PointPair(tuple.Item1, tuple.Item2));
-
-            // Points are added on the caller's thread, and only the rescale and redraw are posted
-            // to the UI thread. This needs the control's handle to exist.
+            // Points are added, rescaled and redrawn on the UI thread. This needs the control's
+            // handle to exist.
             this.BeginInvoke(new Action(() =>
             {
+                _PointPairLists["Temperature"].Add(new PointPair(tuple.Item1, tuple.Item2));
                 zgcTempHistogram.AxisChange();
                 zgcTempHistogram.Refresh();
             }));
@@ -117,10 +116,9 @@ namespace QualaLia.Controls
         {
             var tuple = (Tuple<int, uint>)sender;
 
-            _PointPairLists["Current"].Add(new PointPair(tuple.Item1, tuple.Item2));
-
             this.BeginInvoke(new Action(() =>
             {
+                _PointPairLists["Current"].Add(new PointPair(tuple.Item1, tuple.Item2));
                 zgcCurrentHistogram.AxisChange();
                 zgcCurrentHistogram.Refresh();
             }));
@@ -131,11 +129,10 @@ namespace QualaLia.Controls
             // The tuple is (day, min, max). Both curves get a point at the same day.
             var tuple = (Tuple<int, int, int>)sender;
 
-            _PointPairLists["Min"].Add(new PointPair(tuple.Item1, tuple.Item2));
-            _PointPairLists["Max"].Add(new PointPair(tuple.Item1, tuple.Item3));
-
             this.BeginInvoke(new Action(() =>
             {
+                _PointPairLists["Min"].Add(new PointPair(tuple.Item1, tuple.Item2));
+                _PointPairLists["Max"].Add(new PointPair(tuple.Item1, tuple.Item3));
                 zgcTempMinMax.AxisChange();
                 zgcTempMinMax.Refresh();
             }));
