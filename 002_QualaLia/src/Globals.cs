@@ -58,6 +58,7 @@ namespace QualaLia
                     SettingsCollection[array_element] = filename.Substring(filename.LastIndexOf(Path.DirectorySeparatorChar) + 1, length);
                     // The error handler marks each error handled, so a bad file still yields a
                     // partly filled object rather than throwing.
+                    int errorsBefore = errors.Count;
                     DefaultSettings[array_element] = JsonConvert.DeserializeObject<DefaultSettins>(File.ReadAllText(filename), new JsonSerializerSettings
                     {
                         Error = (sender, args) =>
@@ -69,9 +70,8 @@ namespace QualaLia
                         }
                     });
 
-                    // Errors are matched by template name, so a name appearing inside another
-                    // template's error text also counts as failed.
-                    if (errors.Any(e => e.Contains(SettingsCollection[array_element])) == false)
+                    // Only this file's errors are matched by template name.
+                    if (errors.Skip(errorsBefore).Any(e => e.Contains(SettingsCollection[array_element])) == false)
                     {
                         // The index advances only on success, so the next file overwrites a failed
                         // slot; unused trailing slots stay null.
