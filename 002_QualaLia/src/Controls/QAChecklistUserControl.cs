@@ -254,6 +254,13 @@ namespace QualaLia.Controls
                 .OrderBy(f => Math.Abs(f.Key.ToFirmwareInt() - Program.Pack.Bcms[Program.Pack.CurrentBcmId].FirmwareVersion))
                 .Where(f => f.Key.ToFirmwareInt() <= Program.Pack.Bcms[Program.Pack.CurrentBcmId].FirmwareVersion).FirstOrDefault();
 
+            // As for the CCS below, when no key is at or below the BCM version, the first entry
+            // is used instead.
+            if (Firmware_Settings.Key == null)
+            {
+                Firmware_Settings = Globals.DefaultSettings[Selected_Settings].FirmwareSettings.First();
+            }
+
             // CCS rows are filled and checked only when the file selects the internal CCS as
             // current sensor.
             CcsInUse = Globals.DefaultSettings[Selected_Settings].Bcm.CurrentSensor == CurrentSensor.CCS;
