@@ -38,13 +38,23 @@ namespace Tests
 
         public void Send(uint id, params byte[] data)
         {
+            Write(Frame(id, data));
+        }
+
+        public static byte[] Frame(uint id, params byte[] data)
+        {
             byte[] frame = new byte[data.Length + 4];
             frame[0] = (byte)id;
             frame[1] = (byte)(id >> 8);
             frame[2] = (byte)data.Length;
             Buffer.BlockCopy(data, 0, frame, 3, data.Length);
             frame[frame.Length - 1] = 0xFF;
-            _Stream.Write(frame, 0, frame.Length);
+            return frame;
+        }
+
+        public void Write(byte[] bytes)
+        {
+            _Stream.Write(bytes, 0, bytes.Length);
             _Stream.Flush();
         }
 

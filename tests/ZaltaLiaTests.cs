@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Peak.Can.Basic;
@@ -33,15 +34,34 @@ namespace Tests
                 Assert.Equal(450u, received[0].ID);
                 Assert.Equal(new byte[] { 0x27, 0x42, 50, 75, 0, 0x07, 0xD0, 8 }, received[0].DATA);
 
+                // A frame that arrives in two TCP segments is read whole.
+                byte[] split = PackPeer.Frame(450, 1, 2, 3, 4, 5, 6, 7, 8);
+                peer.Write(split.Take(5).ToArray());
+                Thread.Sleep(200);
+                peer.Write(split.Skip(5).ToArray());
+                for (int i = 0; i < 100 && received.Count < 2; i++) Thread.Sleep(20);
+                Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, received[1].DATA);
+
                 FluxCANMessage message = can.CreateMessage(1474, 0x8C, 0, 0, 0, 0, 0, 0, 0xFB);
                 can.WriteMessage(ref message);
                 Tuple<uint, byte[]> frame = peer.Receive();
                 Assert.Equal(1474u, frame.Item1);
                 Assert.Equal(new byte[] { 0x8C, 0, 0, 0, 0, 0, 0, 0xFB }, frame.Item2);
-                Assert.NotEmpty(written);
+                Assert.Single(written);
             }
             can.Disconnect();
             Assert.False(can.IsConnected);
+        }
+
+        [Fact]
+        public void BcmResetPutsBackStartingElementValues()
+        {
+            Bcm bcm = new Bcm { Id = 450 };
+            bcm.LedTriggerLevels[0] = 40;
+            bcm.ReportedDTCs[(DTC)3] = 2;
+            bcm.Reset();
+            Assert.Equal(0u, bcm.LedTriggerLevels[0]);
+            Assert.Equal(0, bcm.ReportedDTCs[(DTC)3]);
         }
 
         [Theory]
