@@ -478,7 +478,7 @@ namespace ZaltaLia
                 WriteMessageTCP(ref message);
             }
 
-            if (PeakCanAdapter || InnoAdapter) MessageWritten(message);
+            MessageWritten(message);
         }
 
         public void WriteMessageP(ref FluxCANMessage message)
@@ -538,8 +538,6 @@ namespace ZaltaLia
                 String dataString = BitConverter.ToString(message.DATA);
                 Console.WriteLine("Sent: {0:X} data: {1}", id, dataString);
             }
-
-            MessageWritten(message);
         }
 
         public bool Filter(uint fromId, uint toId)
