@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.NetworkInformation;
 using System.Threading;
 using System.Threading.Tasks;
 using Peak.Can.Basic;
@@ -27,6 +29,10 @@ namespace Tests
             {
                 Assert.True(connect.Wait(5000));
                 Assert.True(can.IsConnected);
+                // The port listens on this machine's loopback address alone.
+                var listeners = IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpListeners().Where(e => e.Port == 9090).ToArray();
+                Assert.NotEmpty(listeners);
+                Assert.All(listeners, e => Assert.True(IPAddress.IsLoopback(e.Address)));
 
                 peer.Send(450, 0x27, 0x42, 50, 75, 0, 0x07, 0xD0, 8);
                 for (int i = 0; i < 100 && received.Count == 0; i++) Thread.Sleep(20);

@@ -211,7 +211,7 @@ namespace ZaltaLia
         public void connectTCP()
         {
             PeakCanAdapter = InnoAdapter = false;
-            server = new TcpListener(IPAddress.Any, 9090);
+            server = new TcpListener(IPAddress.Loopback, 9090);
 
             // Start listening for client requests.
             server.Start();

@@ -8,7 +8,7 @@ namespace ZaltaLia
     public class Settings
     {
         /// <summary>
-        /// With no CAN adapter found, wait on TCP port 9090 for a peer that forwards frames.
+        /// With no CAN adapter found, wait on TCP port 9090 of this machine (loopback only) for a peer that forwards frames.
         /// </summary>
         public static bool RDPConnection { get => bool.Parse(ConfigurationManager.AppSettings["RDPConnection"] ?? "false"); }
 
