@@ -159,7 +159,8 @@ namespace Tests
             string first = Path.Combine(Path.GetTempPath(), "QaChecklistTests.First.json");
             string second = Path.Combine(Path.GetTempPath(), "QaChecklistTests.Second.json");
             File.WriteAllText(first, template);
-            File.WriteAllText(second, template.Replace("\"PackCapacity\": 200", "\"PackCapacity\": 300").Replace("\"Version\": \"1.0\"", "\"Version\": \"1.1\""));
+            File.WriteAllText(second, template.Replace("\"PackCapacity\": 200", "\"PackCapacity\": 300").Replace("\"Version\": \"1.0\"", "\"Version\": \"1.1\"")
+                .Replace("\"Firmware\": \"2.0.6.24\"", "\"Firmware\": \"2.0.3.27\""));
 
             // Add Setting appends the files chosen in its dialog to fileNames.
             Ui(() => Field<List<string>>(Form.FactorySettingComparison, "fileNames").AddRange(new[] { first, second }));
@@ -170,6 +171,9 @@ namespace Tests
             Assert.Equal("300", Ui(() => Cell(grid, "Pack Capacity (Ah)", 2)));
             Assert.Equal(Color.DarkSalmon, Ui(() => Row(grid, "Pack Capacity (Ah)").DefaultCellStyle.BackColor));
             Assert.Equal(Color.White, Ui(() => Row(grid, "Pack Type").DefaultCellStyle.BackColor));
+            // Firmware 2.0.3.27 lists External CAN; Integrity Signal comes with 2.0.3.29.
+            Assert.Equal("Disabled", Ui(() => Cell(grid, "External CAN", 2)));
+            Assert.Equal("N/A", Ui(() => Cell(grid, "Integrity Signal", 2)));
             // The shipped template holds every setting its firmware lists.
             Assert.DoesNotContain("Missing", Ui(() => grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value?.ToString()).ToArray()));
 
