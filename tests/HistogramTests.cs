@@ -158,10 +158,13 @@ namespace Tests
             peer.Send(450, 0, 20, 0, 9, 0, 0, 0, 60);     // 30 degrees: 9
             peer.Send(450, 0, 21, 0, 4, 0, 0, 0, 60);     // 34 degrees: 4
             peer.Send(450, 0, 4, 0, 0, 1, 0, 0, 57);      // 20 A: 256
+            peer.Send(450, 0, 140, 0, 1, 0, 0, 0, 57);    // 700 A: 1
             peer.Send(450, 0, 0, 0, 60, 0, 110, 2, 180);  // day 2: min 10, max 60
-            WaitFor(() => Points(temperature).Length == 2 && Points(current).Length == 1 && Points(minMax).Length == 1);
+            WaitFor(() => Points(temperature).Length == 2 && Points(current).Length == 2 && Points(minMax).Length == 1);
             Assert.Equal(new[] { 30.0, 9.0 }, new[] { Points(temperature)[0].X, Points(temperature)[0].Y });
             Assert.Equal(new[] { 20.0, 256.0 }, new[] { Points(current)[0].X, Points(current)[0].Y });
+            // The current axis grows past its starting 600 A to show the 700 A bar.
+            Assert.True(Ui(() => current.GraphPane.XAxis.Scale.Max) > 700);
             Assert.Equal(new[] { 2.0, 10.0 }, new[] { Points(minMax, 0)[0].X, Points(minMax, 0)[0].Y });
             Assert.Equal(60, Points(minMax, 1)[0].Y);
 

@@ -179,12 +179,12 @@ namespace QualaLia.Controls
 
             // The left edge is fixed at -1 and the right edge is auto-scaled, so the 600 maximum
             // is only a starting value.
-            zgc.GraphPane.XAxis.Scale.MaxAuto = true;
             zgc.GraphPane.XAxis.Scale.MinAuto = false;
             zgc.GraphPane.XAxis.Scale.MinorStep = 5;
             zgc.GraphPane.XAxis.Scale.MajorStep = 10;
             zgc.GraphPane.XAxis.Scale.Min = -1;
             zgc.GraphPane.XAxis.Scale.Max = 600;
+            zgc.GraphPane.XAxis.Scale.MaxAuto = true;
             zgc.GraphPane.XAxis.Scale.Format = "0";
 
             var barItem = zgc.GraphPane.AddBar("", ppl, Color.Green);
